@@ -1,0 +1,32 @@
+using System.Threading;
+using System.Windows;
+
+namespace QSFP_DD_LPBK
+{
+    /// <summary>
+    /// Interaction logic for App.xaml
+    /// </summary>
+    public partial class App : Application
+    {
+        protected override void OnStartup(StartupEventArgs e)
+        {
+            try
+            {
+                MainWindow mw = new MainWindow();
+                mw.MulThread = new Thread(delegate ()
+                {
+                    mw.threadIsSleep = false;
+                    mw.requestSleep = true;
+                    mw.Monitor();
+                    return;
+                });
+                mw.MulThread.Start();
+                mw.Show();
+            }
+            catch 
+            {
+                
+            }
+        }
+    }
+}
