@@ -5,10 +5,8 @@ using System.Windows.Media;
 using System.Windows.Shapes;
 using System.Windows.Threading;
 using System.IO;
-using Integracja01;
 using Microsoft.Win32;
 using System.Windows.Forms;
-using Microsoft.Samples;
 using System.Windows.Forms.Integration;
 using System.Net.Sockets;
 using System.Security.Cryptography;
@@ -37,7 +35,6 @@ namespace QSFP_DD_LPBK
         #region disableGUI
         int fwRev=0;
                
-        private delegate void SetActionDelegate();
         private SetActionDelegate SetActionChangeLedStatus;
         public bool threadIsSleep = false;
         public bool requestSleep = false;
@@ -59,7 +56,6 @@ namespace QSFP_DD_LPBK
         private object[] parameters = new object[1];
         private bool IsConnected;
 
-        private delegate void SetTextBoxDelegate();
         private SetTextBoxDelegate UpdateTextBox;
         private SetActionDelegate SetActionFlagAssertedLed;
 

@@ -4,7 +4,6 @@ using System.Windows.Interop;
 using System.Windows.Media.Animation;
 using Microsoft.Win32;
 using System.IO.Ports;
-using MsaModule;
 
 namespace QSFP_DD_LPBK
 {

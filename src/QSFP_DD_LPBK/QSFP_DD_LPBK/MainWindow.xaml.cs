@@ -38,11 +38,6 @@ namespace QSFP_DD_LPBK
         public static int aRead;
 
         public static bool Read_Singlebyte = true;
-
-        public MainWindow()
-        {
-            InitializeComponent();
-        }
         public static int page_num = 0;
         public static double digitalNumber_dBm2mW(double dB)
         {
@@ -81,53 +76,6 @@ namespace QSFP_DD_LPBK
         public int newAddress = 0;
         public static int externalSelection = 0x7F;
         public string regionSelection = "";
-
-        public void Window_Loaded(object sender, RoutedEventArgs e)
-        {
-            DataTableDicLoader();
-
-            WindowsFormsHost wfhost;
-            wfhost = new WindowsFormsHost();
-            DG_300Bytes = new System.Windows.Forms.DataGridView();
-            PopulateDataGrid(externalSelection, DG_300Bytes, delayNum, TotalRegNum);
-            wfhost.Child = DG_300Bytes;
-
-            WindowsFormsHost wfhost1;
-            wfhost1 = new WindowsFormsHost();
-            DG_32Bytes = new System.Windows.Forms.DataGridView();
-            PopulateDataGrid(externalSelection, DG_32Bytes, delayNum, TotalRegNum);
-            wfhost1.Child = DG_32Bytes;
-
-            WindowsFormsHost wfhost2;
-            wfhost2 = new WindowsFormsHost();
-            DG_256Bytes = new System.Windows.Forms.DataGridView();
-            PopulateDataGrid(externalSelection, DG_256Bytes, delayNum, TotalRegNum);
-            wfhost2.Child = DG_256Bytes;
-
-            WindowsFormsHost wfhost3;
-            wfhost3 = new WindowsFormsHost();
-            DG_960EBytes = new System.Windows.Forms.DataGridView();
-            PopulateDataGrid(externalSelection, DG_960EBytes, delayNum, TotalRegNum);
-            wfhost3.Child = DG_960EBytes;
-
-            WindowsFormsHost wfhost4;
-            wfhost4 = new WindowsFormsHost();
-            DG_HighMEM = new System.Windows.Forms.DataGridView();
-            PopulateDataGrid(externalSelection, DG_HighMEM, delayNum, TotalRegNum);
-            wfhost4.Child = DG_HighMEM;
-
-            WindowsFormsHost wfhost5;
-            wfhost5 = new WindowsFormsHost();
-            DG_Lock = new System.Windows.Forms.DataGridView();
-            PopulateDataGrid(externalSelection, DG_Lock, delayNum, TotalRegNum);
-            wfhost5.Child = DG_Lock;
-
-            WindowsFormsHost wfhost6;
-            wfhost6 = new WindowsFormsHost();
-            DG_AsciiDisplay = new System.Windows.Forms.DataGridView();
-            PopulateDataGrid(externalSelection, DG_AsciiDisplay, delayNum, TotalRegNum);
-            wfhost6.Child = DG_AsciiDisplay;
-        }
         
         private bool Interrupt_Flags_Monitor;
         private bool Cud_Controls;
@@ -176,10 +124,6 @@ namespace QSFP_DD_LPBK
             }
         }
 
-        private void b_Initialize_Click(object sender, RoutedEventArgs e)
-        {
-        }
-
         private void HideAll_1()
         {         
             Interrupt_Flags_Monitor = false;
@@ -210,11 +154,6 @@ namespace QSFP_DD_LPBK
            
 
         }       
-
-        private void b_RefreshInterrupt_Click(object sender, RoutedEventArgs e)
-        {
-           
-        }
 
         private void TableInterruptFlags()
         {
@@ -311,17 +250,6 @@ namespace QSFP_DD_LPBK
         public static bool _IsOpen;
 
 
-        private void Window_Closed(object sender, EventArgs e)
-        {
-           
-        }
-
-        private void b_AboutUs_Click(object sender, RoutedEventArgs e)
-        {
-            AboutUs au = new AboutUs();
-            au.ShowDialog();
-        }
-
         private void b_LightRefresh_Click(object sender, RoutedEventArgs e)
         {
             LightRefresh();
@@ -341,130 +269,10 @@ namespace QSFP_DD_LPBK
 
         public static int Register_data;
 
-        private void b_ReadSingleByte_Click(object sender, RoutedEventArgs e)
-        {
-           
-        }
-
-
-        private void b_WriteSingleByte_Click(object sender, RoutedEventArgs e)
-        {
-           
-        }
 
         public static bool registerSave = true;
 
-        private void btn_IPChanger_Click(object sender, RoutedEventArgs e)
-        {
-            IPChanger ic = new IPChanger();
-            ic.ShowDialog();
-        }
-
         byte rateline;
-
-
-
-        private void chk_rxpwrHA0_Click(object sender, RoutedEventArgs e)
-        {
-        }
-
-        private void chk_rxpwrLA0_Click(object sender, RoutedEventArgs e)
-        {
-        }
-        private void chk_rxpwrHW0_Click(object sender, RoutedEventArgs e)
-        {
-        }
-
-        private void chk_rxpwrLW0_Click(object sender, RoutedEventArgs e)
-        {
-        }
-
-        private void chk_txBHA0_Click(object sender, RoutedEventArgs e)
-        {
-        }
-
-        private void chk_txBHW0_Click(object sender, RoutedEventArgs e)
-        {
-        }
-
-        private void chk_txpwrHA0_Click(object sender, RoutedEventArgs e)
-        {
-        }
-
-        private void chk_txpwrHW0_Click(object sender, RoutedEventArgs e)
-        {
-
-        }
-
-        private void chk_tempHA_Click(object sender, RoutedEventArgs e)
-        {
-        }
-
-        private void chk_vccHA_Click(object sender, RoutedEventArgs e)
-        {
-        }
-
-        private void chk_tempHW_Click(object sender, RoutedEventArgs e)
-        {
-        }
-         
-        private void chk_VccHW_Click(object sender, RoutedEventArgs e)
-        {
-        }
-
-        private void chk_auxHA_Click(object sender, RoutedEventArgs e)
-        {
-        }
-
-        private void chk_auxHW_Click(object sender, RoutedEventArgs e)
-        {
-        }
-        private void chk_auxHA2_Click(object sender, RoutedEventArgs e)
-        {
-        }
-        private void chk_auxHW2_Click(object sender, RoutedEventArgs e)
-        {
-        }
-
-        private void chk_auxHA3_Click(object sender, RoutedEventArgs e)
-        {
-        }
-        private void chk_auxHW3_Click(object sender, RoutedEventArgs e)
-        {
-        }
-
-        private void chk_VDHA_Click(object sender, RoutedEventArgs e)
-        {
-
-        }
-
-        private void chk_VDHW_Click(object sender, RoutedEventArgs e)
-        {
-        }
-
-        private void chk_rxLOS0_Click(object sender, RoutedEventArgs e)
-        {
-        }
-
-        private void chk_txLOS0_Click(object sender, RoutedEventArgs e)
-        {
-        }
-
-        private void chk_rxLOL0_Click(object sender, RoutedEventArgs e)
-        {
-        }
- 
-        private void chk_txLOL0_Click(object sender, RoutedEventArgs e)
-        {
-        }
-
-        private void chk_txFault0_Click(object sender, RoutedEventArgs e)
-        {
-        }
-
-        private void chk_sttCng_Click(object sender, RoutedEventArgs e)
-        {
-        }
 
         
         
@@ -486,11 +294,6 @@ namespace QSFP_DD_LPBK
             
         }
 
-
-        private void rb_Click(object sender, RoutedEventArgs e)
-        {
-            
-        }
         
 
         byte RxTxAmpMask;
@@ -503,147 +306,7 @@ namespace QSFP_DD_LPBK
      public static int Select_address_value=0;
      public static bool anySelect =true;
 
-        private void rb_UpperPage00_Checked(object sender, RoutedEventArgs e)
-        {
-            page_num = 0;
-        }
-
-        private void rb_UpperPage01_Checked(object sender, RoutedEventArgs e)
-        {
-            page_num = 1;
-        }
-
-        private void rb_UpperPage02_Checked(object sender, RoutedEventArgs e)
-        {
-            page_num = 2;
-        }
-
-        private void rb_UpperPage03_Checked(object sender, RoutedEventArgs e)
-        {
-            page_num = 3;
-        }
-
-        private void rb_none_Checked(object sender, RoutedEventArgs e)
-        {
-            page_num = 255;
-        }
-
         // Window layout
-
-        internal System.Windows.Controls.TextBox txt_IP, txt_rxpwr0, txt_txpwr0, txt_rxpwr1, txt_txB1, txt_txpwr1, txt_rxpwr2, txt_txB2, txt_txpwr2, txt_rxpwr3, txt_txB3, txt_txpwr3,
-            txt_rxpwr4, txt_txB4, txt_txpwr4, txt_rxpwr5, txt_txB5, txt_txpwr5, txt_rxpwr6, txt_txB6, txt_txpwr6, txt_rxpwr7, txt_txB7, txt_txpwr7, txt_txB0,
-            txt_temp, txt_supply3_3, txt_TECsupplyCurr1, txt_TECsupplyCurr2, txt_LaserTemp, val_VCC, val_VCC_TX, val_VCC_RX, val_VCC_1,
-            txt_vcc2, txt_vcc3, txt_vcctx1, txt_vccrx1, txt_current2, txt_current3, txt_currenttx1, txt_currentrx1,
-            val_CurrVCC, val_CurrVCC_TX, val_CurrVCC_RX, val_CurrVCC_1,
-            tb_eq1, tb_eq2, tb_eq3, tb_eq4, tb_eq5, tb_eq6, tb_eq7, tb_eq8,
-            tb_pre1, tb_pre2, tb_pre3, tb_pre4, tb_pre5, tb_pre6, tb_pre7, tb_pre8,
-            tb_SONET, tb_10GEthernet, tb_1GEthernet, tb_InfiniBandSpeed, tb_LInkLengthFiberChannel, tb_TechnologyFiberCHannel, tb_MediumFiberChannel, tb_SpeedFiberChannel, tb_SAS_SATA,
-            tb_VendorName, tb_VendorOUI, tb_VendorPartNumber, tb_VendorRevision, tb_VendorSerialNumber, tb_VendorDataCode, tb_VendorLOTCode, tb_VendorMisc224_255,
-            tb_MOduleID, tb_POwerClass, tb_ClEICode, tb_Connector, tb_DataEncoding, tb_BitRate, tb_ExtendedRateSelect, tb_DeviceTechnology, tb_WavelengthCenter, tb_WavelengthTolerance, tb_MaxPower,
-            tb_SingleModeFiber, tTb_OM4MultiModeFiber, tb_OM3MultiModeFiber, tb_OM2MultiModeFiber, tb_Copper, tTb_OM5MultiModeFiber, tb_CDR_Tx, tb_CDR_Rx, tb_MdioSupp, tb_MaxtwoWireSpeed,
-            tb_wavelengthControl, tb_cooling, tb_detectortype, tb_tunable,
-            tb_StoredCheckSum128_254P2, tb_CalculatedCheckSum128_254P2, tb_StoredCheckSum128_254P1, tb_CalculatedCheckSum128_254P1, tb_StoredCheckSum128_222, tb_CalculatedCheckSum128_222,
-            tbox_pageNum, tb_ByteAddressDecimal, tb_SingleByteHexadecimal, tb_SingleByteMEmoryContentbinary, tb_StartingAddressDecimal, tb_EndAddress,
-            ampVal, ampVal_Copy, ampVal1;
-
-        internal System.Windows.Controls.Label lbl_Copy7, lb_selectmodule, label2, label3, label4, label5, label134,
-            label87_Copy, label86_Copy, label87_Copy1, label87_Copy3, label87_Copy4, label87_Copy5, label86_Copy1, label87_Copy6, label87_Copy7, label86_Copy2, label87_Copy8,
-            label87_Copy74, label86_Copy20, label87_Copy75, label87_Copy76, label86_Copy21, label87_Copy77, label87_Copy78, label87_Copy96, label87_Copy10, label86_Copy4,
-            VCC, label87_Copy11, label87_Copy14, label87_Copy15, label86_Copy5, label87_Copy16, label87_Copy17, label86_Copy6, label87_Copy18, label87_Copy19, label86_Copy7,
-            AUX, label87_Copy86, label86_Copy25, hightcopy, lowcopy, AUX_Copy, AUX_Copy1, VCC1_Copy,
-            label87_Copy87, label87_Copy88, label87_Copy89, label87_Copy90, label87_Copy91, label87_Copy94, label87_Copy95, label87_Copy97, label87_Copy98,
-            label87_Copy100, label87_Copy101, label87_Copy102, label87_Copy103, label87_Copy104, label87_Copy105, label87_Copy106, label87_Copy107,
-            label87_Copy109, label86_Copy26, label87_Copy110, label87_Copy112, label87_Copy113, label87_Copy114, label86_Copy27, label87_Copy115, label87_Copy116, label86_Copy28,
-            label87_Copy117, label87_Copy118, label86_Copy29, label87_Copy108, label87_Copy111, label87_Copy122, label87_Copy119,
-            label87_Copy120, label86_Copy30, label87_Copy121, label87_Copy123, label87_Copy124, label86_Copy31, label87_Copy125, label87_Copy126, label86_Copy32,
-            label87_Copy127, label87_Copy128, label86_Copy33, label87_Copy93, label87_Copy130, label87_Copy131, label87_Copy132, label87_Copy133, label127_Copy,
-            label47, label48, label49, label51, label52, label53, label54, label55, label47_Copy, label56, label57, label58, label59, label60, label61, label62, label63,
-            label31, label32, label33, label34, label35, label36, label37, label38, label39, label40, label41, label42, label43, label44, label46, label43_Copy, label43_Copy1,
-            label51_Copy, label51_Copy1, label51_Copy2, label51_Copy3, label51_Copy4, label38_Copy, label38_Copy1, label38_Copy2, label38_Copy3, lbl_192,
-            l_Stored1, label1, l_Stored, label29, label28, label30, label92, label93, label94, label92_Copy, label93_Copy, label94_Copy, label95,
-            label104, label105, label106, label107, label108, label109, label110, label111, lbl_amp, lbl_freq, lbl_amp1;
-
-        internal System.Windows.Shapes.Ellipse elps_connection, elps_ModuleFound, elps_ModuleNotFound, elps_OK, elps_Warning,
-            elps_rxpwrHA0, elps_rxpwrHA1, elps_rxpwrHA2, elps_rxpwrHA3, elps_rxpwrHA4, elps_rxpwrHA5, elps_rxpwrHA6, elps_rxpwrHA7,
-            elps_rxpwrLA0, elps_rxpwrLA1, elps_rxpwrLA2, elps_rxpwrLA3, elps_rxpwrLA4, elps_rxpwrLA5, elps_rxpwrLA6, elps_rxpwrLA7,
-            elps_txBHA0, elps_txBHA1, elps_txBHA2, elps_txBHA3, elps_txBHA4, elps_txBHA5, elps_txBHA6, elps_txBHA7,
-            elps_txBLA0, elps_txBLA1, elps_txBLA2, elps_txBLA3, elps_txBLA4, elps_txBLA5, elps_txBLA6, elps_txBLA7,
-            elps_txpwrHA0, elps_txpwrHA1, elps_txpwrHA2, elps_txpwrHA3, elps_txpwrHA4, elps_txpwrHA5, elps_txpwrHA6, elps_txpwrHA7,
-            elps_txpwrLA0, elps_txpwrLA1, elps_txpwrLA2, elps_txpwrLA3, elps_txpwrLA4, elps_txpwrLA5, elps_txpwrLA6, elps_txpwrLA7,
-            elps_tempHA, elps_vccHA, elps_tempLA, elps_vccLA, elps_AUX_HA1, elps_AUX_LA1, elps_AUX_HA2, elps_AUX_LA2, elps_AUX_HA3, elps_AUX_LA3, elps_vendorHA, elps_vendorLA,
-            elps_rxpwrHW0, elps_rxpwrHW1, elps_rxpwrHW2, elps_rxpwrHW3, elps_rxpwrHW4, elps_rxpwrHW5, elps_rxpwrHW6, elps_rxpwrHW7,
-            elps_rxpwrLW0, elps_rxpwrLW1, elps_rxpwrLW2, elps_rxpwrLW3, elps_rxpwrLW4, elps_rxpwrLW5, elps_rxpwrLW6, elps_rxpwrLW7,
-            elps_txBHW0, elps_txBHW1, elps_txBHW2, elps_txBHW3, elps_txBHW4, elps_txBHW5, elps_txBHW6, elps_txBHW7,
-            elps_txBLW0, elps_txBLW1, elps_txBLW2, elps_txBLW3, elps_txBLW4, elps_txBLW5, elps_txBLW6, elps_txBLW7,
-            elps_txpwrHW0, elps_txpwrHW1, elps_txpwrHW2, elps_txpwrHW3, elps_txpwrHW4, elps_txpwrHW5, elps_txpwrHW6, elps_txpwrHW7,
-            elps_txpwrLW0, elps_txpwrLW1, elps_txpwrLW2, elps_txpwrLW3, elps_txpwrLW4, elps_txpwrLW5, elps_txpwrLW6, elps_txpwrLW7,
-            elps_tempHW, elps_vccHW, elps_vccLW, elps_tempLW, elps_AUX_HW1, elps_AUX_LW1, elps_AUX_HW2, elps_AUX_LW2, elps_AUX_HW3, elps_AUX_LW3, elps_vendorHW, elps_vendorLW,
-            elps_rxLOS0, elps_rxLOS1, elps_rxLOS2, elps_rxLOS3, elps_rxLOS4, elps_rxLOS5, elps_rxLOS6, elps_rxLOS7,
-            elps_txLOS0, elps_txLOS1, elps_txLOS2, elps_txLOS3, elps_txLOS4, elps_txLOS5, elps_txLOS6, elps_txLOS7,
-            elps_rxLOL0, elps_rxLOL1, elps_rxLOL2, elps_rxLOL3, elps_rxLOL4, elps_rxLOL5, elps_rxLOL6, elps_rxLOL7,
-            elps_txLOL0, elps_txLOL1, elps_txLOL2, elps_txLOL3, elps_txLOL4, elps_txLOL5, elps_txLOL6, elps_txLOL7,
-            elps_txFault0, elps_txFault1, elps_txFault2, elps_txFault3, elps_txFault4, elps_txFault5, elps_txFault6, elps_txFault7,
-            elps_sttch0, elps_sttch1, elps_sttch2, elps_sttch3, elps_sttch4, elps_sttch5, elps_sttch6, elps_sttch7, elps_initCompl,
-            elps_Rxpwrmeas, elps_RxoutAmp, elps_Txsqu, elps_Txfrsqu, elps_squDis, elps_TxDis, elps_TxPol, elps_RxSquDis, elps_RxDis, elps_Rxpol,
-            elps_TxCDRLOL, elps_TxFF, elps_RxCDRLOL, elps_RxLOS, elps_RxPwrMon, elps_TxPwrMon, elps_TxBias, elps_TxAdp, elps_TxEqu, elps_TxCDRB, elps_TxCDR,
-            elps_Stag, elps_Rxcnt, elps_RxCDRb, elps_RxCDR, elps_TxLOS;
-
-        internal System.Windows.Controls.ComboBox module_index, Rx_amp0, Rx_amp1, Rx_amp2, Rx_amp3, Rx_amp4, Rx_amp5, Rx_amp6, Rx_amp7;
-
-        internal System.Windows.Controls.Button b_Initialize, b_RefreshData, b_StopMonitoring, b_AboutUs, btn_IPChanger, b_RefreshInterrupt, b_refreshControls2,
-            b_RefreshIdentification, b_refreshOptions, b_RefreshLoadSave, b_LoadMSA, b_SaveMSA, b_WriteMSAtoHW, b_updateChecksum,
-            b_Refresh10h, b_LoadMSA10h, b_SaveMSA10h, b_WriteMSAtoHW10h, btn_setPageNum, b_ReadSingleByte, b_WriteSingleByte,
-            b_ReadMultiByte, b_SaveMultiByte, b_get, btn_reset;
-
-        internal System.Windows.Controls.ListBox lb_DisplayStatus;
-
-        internal System.Windows.Controls.Image image3;
-
-        internal System.Windows.Controls.GroupBox gb_InterruptFlagsChannelMonitor, gb_Alarms, gb_Alarms_Copy, groupBox5, gb_InterruptFlagsChannelMonitor_Copy1, gb_Alarms3, gb_Alarms_Copy3,
-            gb_TxOutputDisable_Copy12, groupBox3_Copy, gb_RxpolarityFlip_ms6, gb_TxOutputDisable_Copy11, gb_TxSquelchDis, gb_TxPolarity_ms6,
-            gb_TxOutputDisable_Copy4, gb_TxOutputDisable_Copy2, gb_TxOutputDisable_Copy5, gb_TxOutputDisable_Copy9, gb_TxOutputDisable_ms6,
-            gb_SupportedStandards, gb_Ethernet, gb_InfiniBand, gb_FiberChannel, gb_Vendor, gb_CableLength,
-            groupBox4_Copy, groupBox4, gb_CheckSum192_222, gb_MemoryLocation, gb_noise, gb_noise_Copy;
-
-        internal System.Windows.Controls.CheckBox chk_sttchn,
-            chk_rxpwrHA0, chk_rxpwrHA1, chk_rxpwrHA2, chk_rxpwrHA3, chk_rxpwrHA4, chk_rxpwrHA5, chk_rxpwrHA6, chk_rxpwrHA7,
-            chk_rxpwrLA0, chk_rxpwrLA1, chk_rxpwrLA2, chk_rxpwrLA3, chk_rxpwrLA4, chk_rxpwrLA5, chk_rxpwrLA6, chk_rxpwrLA7,
-            chk_txBHA0, chk_txBHA1, chk_txBHA2, chk_txBHA3, chk_txBHA4, chk_txBHA5, chk_txBHA6, chk_txBHA7,
-            chk_txBLA0, chk_txBLA1, chk_txBLA2, chk_txBLA3, chk_txBLA4, chk_txBLA5, chk_txBLA6, chk_txBLA7,
-            chk_txpwrHA0, chk_txpwrHA1, chk_txpwrHA2, chk_txpwrHA3, chk_txpwrHA4, chk_txpwrHA5, chk_txpwrHA6, chk_txpwrHA7,
-            chk_txpwrLA0, chk_txpwrLA1, chk_txpwrLA2, chk_txpwrLA3, chk_txpwrLA4, chk_txpwrLA5, chk_txpwrLA6, chk_txpwrLA7,
-            chk_tempHA, chk_vccHA, chk_tempLA, chk_vccLA, chk_auxHA, chk_auxLA, chk_auxHA2, chk_auxLA2, chk_auxHA3, chk_auxLA3, chk_VDHA, chk_VDLA,
-            chk_tempHW, chk_tempLW,
-            chk_rxpwrHW0, chk_rxpwrHW1, chk_rxpwrHW2, chk_rxpwrHW3, chk_rxpwrHW4, chk_rxpwrHW5, chk_rxpwrHW6, chk_rxpwrHW7,
-            chk_rxpwrLW0, chk_rxpwrLW1, chk_rxpwrLW2, chk_rxpwrLW3, chk_rxpwrLW4, chk_rxpwrLW5, chk_rxpwrLW6, chk_rxpwrLW7,
-            chk_txBHW0, chk_txBHW1, chk_txBHW2, chk_txBHW3, chk_txBHW4, chk_txBHW5, chk_txBHW6, chk_txBHW7,
-            chk_txBLW0, chk_txBLW1, chk_txBLW2, chk_txBLW3, chk_txBLW4, chk_txBLW5, chk_txBLW6, chk_txBLW7,
-            chk_txpwrHW0, chk_txpwrHW1, chk_txpwrHW2, chk_txpwrHW3, chk_txpwrHW4, chk_txpwrHW5, chk_txpwrHW6, chk_txpwrHW7,
-            chk_txpwrLW0, chk_txpwrLW1, chk_txpwrLW2, chk_txpwrLW3, chk_txpwrLW4, chk_txpwrLW5, chk_txpwrLW6, chk_txpwrLW7,
-            chk_VccHW, chk_VccLW, chk_auxHW, chk_auxLW, chk_auxHW2, chk_auxLW2, chk_auxHW3, chk_auxLW3, chk_VDHW, chk_VDLW,
-            chk_rxLOS0, chk_rxLOS1, chk_rxLOS2, chk_rxLOS3, chk_rxLOS4, chk_rxLOS5, chk_rxLOS6, chk_rxLOS7,
-            chk_txLOS0, chk_txLOS1, chk_txLOS2, chk_txLOS3, chk_txLOS4, chk_txLOS5, chk_txLOS6, chk_txLOS7,
-            chk_rxLOL0, chk_rxLOL1, chk_rxLOL2, chk_rxLOL3, chk_rxLOL4, chk_rxLOL5, chk_rxLOL6, chk_rxLOL7,
-            chk_txLOL0, chk_txLOL1, chk_txLOL2, chk_txLOL3, chk_txLOL4, chk_txLOL5, chk_txLOL6, chk_txLOL7,
-            chk_txFault0, chk_txFault1, chk_txFault2, chk_txFault3, chk_txFault4, chk_txFault5, chk_txFault6, chk_txFault7,
-            chk_sttCng, chk_sttCng1, chk_sttCng2, chk_sttCng3, chk_sttCng4, chk_sttCng5, chk_sttCng6, chk_sttCng7,
-            chk_rxsquelsh8_ms6, chk_rxsquelsh9_ms6, chk_rxsquelsh10_ms6, chk_rxsquelsh11_ms6, chk_rxsquelsh12_ms6, chk_rxsquelsh13_ms6, chk_rxsquelsh14_ms6, chk_rxsquelsh15_ms6,
-            chk_rxDIS8_ms6, chk_rxDIS9_ms6, chk_rxDIS10_ms6, chk_rxDIS11_ms6, chk_rxDIS12_ms6, chk_rxDIS13_ms6, chk_rxDIS14_ms6, chk_rxDIS15_ms6,
-            chk_rxpolarity0_ms6, chk_rxpolarity1_ms6, chk_rxpolarity2_ms6, chk_rxpolarity3_ms6, chk_rxpolarity4_ms6, chk_rxpolarity5_ms6, chk_rxpolarity6_ms6, chk_rxpolarity7_ms6,
-            chk_Forcesqu8_ms6, chk_Forcesqu9_ms6, chk_Forcesqu10_ms6, chk_Forcesqu11_ms6, chk_Forcesqu12_ms6, chk_Forcesqu13_ms6, chk_Forcesqu14_ms6, chk_Forcesqu15_ms6,
-            chk_txsquelsh8_ms6, chk_txsquelsh9_ms6, chk_txsquelsh10_ms6, chk_txsquelsh11_ms6, chk_txsquelsh12_ms6, chk_txsquelsh13_ms6, chk_txsquelsh14_ms6, chk_txsquelsh15_ms6,
-            chk_txpolarity0_ms6, chk_txpolarity1_ms6, chk_txpolarity2_ms6, chk_txpolarity3_ms6, chk_txpolarity4_ms6, chk_txpolarity5_ms6, chk_txpolarity6_ms6, chk_txpolarity7_ms6,
-            l1, l2, l3, l4, l5, l6, l7, l8,
-            chk_dataPath8_ms6, chk_dataPath9_ms6, chk_dataPath10_ms6, chk_dataPath11_ms6, chk_dataPath12_ms6, chk_dataPath13_ms6, chk_dataPath14_ms6, chk_dataPath15_ms6,
-            chk_txDIS0_ms6, chk_txDIS1_ms6, chk_txDIS2_ms6, chk_txDIS3_ms6, chk_txDIS4_ms6, chk_txDIS5_ms6, chk_txDIS6_ms6, chk_txDIS7_ms6,
-            chk_lpmodeL, chk_resetL, chk_modeselL, chk_intL, chk_modPRS;
-
-        internal System.Windows.Controls.RadioButton rb1, rb3, rb2, rb_appinit, rb_appall, rb_UpperPage00, rb_UpperPage01, rb_UpperPage02, rb_UpperPage03, rb_none;
-
-        internal System.Windows.Controls.Slider s_equ0, s_equ1, s_equ2, s_equ3, s_equ4, s_equ5, s_equ6, s_equ7,
-            s_pre0, s_pre1, s_pre2, s_pre3, s_pre4, s_pre5, s_pre6, s_pre7, sld_amp, sld_1;
-
-        internal System.Windows.Forms.Integration.WindowsFormsHost wfh_DataGridView, wfh_DataGridView2, wfh_AsciiSingleByte, wfh_MultiByteDisplay;
 
         private System.Windows.Controls.WrapPanel layoutRoot;
 

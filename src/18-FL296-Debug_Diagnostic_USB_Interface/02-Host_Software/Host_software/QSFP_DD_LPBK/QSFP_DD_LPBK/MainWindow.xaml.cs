@@ -24,10 +24,6 @@ namespace QSFP_DD_LPBK
         private System.Data.DataTable msaTable = new System.Data.DataTable();
         private Dictionary<int, int> tick = new Dictionary<int, int> { { 0, 100 }, { 1, 150 }, { 2, 200 }, { 3, 250 }, { 4, 300 }, { 5, 350 }, { 6, 400 }, { 7, 450 }, { 8, 500 }, { 9, 550 }, { 10, 600 }, { 11, 650 }, { 12, 700 }, { 13, 750 }, { 14, 800 } };
 
-        private delegate void SetActionDelegate(object[] objects);
-
-        private delegate void SetTextBoxDelegate(object[] objects);
-
         public MainWindow()
         {
 
