@@ -29,7 +29,7 @@ namespace QSFP_DD_LPBK
             chk_VccLW.IsChecked = msaManager.IsBitSet(value, BITS.BIT7);
             chk_VccHW.IsChecked = msaManager.IsBitSet(value, BITS.BIT6);
             chk_vccLA.IsChecked = msaManager.IsBitSet(value, BITS.BIT5);
-            chk_VccHW.IsChecked = msaManager.IsBitSet(value, BITS.BIT4);
+            chk_vccHA.IsChecked = msaManager.IsBitSet(value, BITS.BIT4);
             chk_tempLW.IsChecked = msaManager.IsBitSet(value, BITS.BIT3);
             chk_tempHW.IsChecked = msaManager.IsBitSet(value, BITS.BIT2);
             chk_tempLA.IsChecked = msaManager.IsBitSet(value, BITS.BIT1);

@@ -29,7 +29,7 @@ namespace QSFP_DD_LPBK
                 int adx = 0;
                 adx = e.RowIndex;
 
-                if (adx % 128 == 0 && adx != 0)
+                if (adx >= 128)
                 {
                     msaManager.I2CWrite(127, (Byte)(adx / 128 - 1));
                 }
