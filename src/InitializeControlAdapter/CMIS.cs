@@ -74,7 +74,7 @@ namespace QSFP_DD_LPBK
         CDFP_Style_3 = 22,
         microQSFP = 23,
         QSFP_DD = 24,
-        RESERVED = 14,
+        RESERVED = 25,
         VENDOR_SPECIFIC = 128,
     }
     #endregion Identifier

@@ -187,8 +187,8 @@ namespace QSFP_DD_LPBK
         {
             byte[] DtBuff = new byte[32];
             DtBuff[0] = registerAddress;
-            E_apiI2C_Write(ClassInstance, target, SlaveAddress, DtBuff, (byte)1, 1, 0); //The I2C_Write must be called first to select the address for reading
-            bool result = E_apiI2C_Read(ClassInstance, target, SlaveAddress, (byte)ReadBuff.Length, ReadBuff, 1, 1);
+            bool result = E_apiI2C_Write(ClassInstance, target, SlaveAddress, DtBuff, (byte)1, 1, 0) //The I2C_Write must be called first to select the address for reading
+                && E_apiI2C_Read(ClassInstance, target, SlaveAddress, (byte)ReadBuff.Length, ReadBuff, 1, 1);
             Thread.Sleep(5);
             return result;
         }
@@ -307,10 +307,10 @@ namespace QSFP_DD_LPBK
         public bool readIPConfiguration(int Instance, ref string IP)
         {
             StringBuilder mystring = new StringBuilder(100);
-            apireadIPConfiguration(Instance, mystring);
+            bool result = apireadIPConfiguration(Instance, mystring);
             IP = mystring.ToString();
 
-            return true;
+            return result;
         }
 
         public bool SetEthIPMask(int Instance, string ipMask)
@@ -323,9 +323,9 @@ namespace QSFP_DD_LPBK
         public bool readIPMask(int Instance, ref string IPMask)
         {
             StringBuilder mystring = new StringBuilder(100);
-            apireadIPMask(Instance, mystring);
+            bool result = apireadIPMask(Instance, mystring);
             IPMask = mystring.ToString();
-            return true;
+            return result;
         }
 
         public bool SetEthIPGateway(int Instance, string ipGateway)
@@ -338,9 +338,9 @@ namespace QSFP_DD_LPBK
         public bool readGateway(int Instance, ref string IPGateway)
         {
             StringBuilder mystring = new StringBuilder(100);
-            apireadGateway(Instance, mystring);
+            bool result = apireadGateway(Instance, mystring);
             IPGateway = mystring.ToString();
-            return true;
+            return result;
         }
     }
 }

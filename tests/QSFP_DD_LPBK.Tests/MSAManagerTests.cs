@@ -208,6 +208,24 @@ namespace QSFP_DD_LPBK.Tests
         }
 
         [Fact]
+        public void IPConfiguration_ReadsAddressMaskAndGateway_AndReportsAFailedRead()
+        {
+            // As the IPConfiguration dialog reads them through the board's Wrapper
+            MSAManager msaManager = Connected();
+            Wrapper wrapper = msaManager.cn.wrapper;
+            string ip = "", mask = "", gateway = "";
+            Assert.True(wrapper.readIPConfiguration(0, ref ip));
+            Assert.True(wrapper.readIPMask(0, ref mask));
+            Assert.True(wrapper.readGateway(0, ref gateway));
+            Assert.Equal(new[] { "127.0.0.1", "255.0.0.0", "127.0.0.1" }, new[] { ip, mask, gateway });
+
+            msaManager.Disconnect();
+            Assert.False(wrapper.readIPConfiguration(0, ref ip));
+            Assert.False(wrapper.readIPMask(0, ref mask));
+            Assert.False(wrapper.readGateway(0, ref gateway));
+        }
+
+        [Fact]
         public void ModuleSupply_IsSetInHundredthsOfAVolt()
         {
             MSAManager msaManager = Connected();
