@@ -23,9 +23,10 @@ namespace QSFP_DD_LPBK
                 mw.MulThread.Start();
                 mw.Show();
             }
-            catch 
+            catch (System.Exception ex)
             {
-                
+                MessageBox.Show(ex.ToString(), "QSFP-DD Host", MessageBoxButton.OK, MessageBoxImage.Error);
+                System.Environment.Exit(1);
             }
         }
     }

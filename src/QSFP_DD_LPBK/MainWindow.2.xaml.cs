@@ -89,21 +89,31 @@ namespace QSFP_DD_LPBK
             sr.ReadLine();
             sr.ReadLine();
             int count = 0;
-            for (int i = 0; i < 128; i++)
+            try
             {
-                splitted = sr.ReadLine().Split(',');
-                msaTable2.Rows[count][1] = splitted[1].Remove(0, 2);
-                if (!int.TryParse(msaTable2.Rows[count][1].ToString(), NumberStyles.HexNumber, invariantCulture, out n))
+                for (int i = 0; i < 128; i++)
                 {
-                    MessageBox.Show("Invalid File format.", "Error", MessageBoxButton.OK, MessageBoxImage.Error);
-                    return;
+                    splitted = sr.ReadLine().Split(',');
+                    msaTable2.Rows[count][1] = splitted[1].Remove(0, 2);
+                    if (!int.TryParse(msaTable2.Rows[count][1].ToString(), NumberStyles.HexNumber, invariantCulture, out n))
+                    {
+                        MessageBox.Show("Invalid File format.", "Error", MessageBoxButton.OK, MessageBoxImage.Error);
+                        sr.Close();
+                        ResumeMonitor();
+                        softwarePause = false;
+                        return;
+                    }
+                    msaTable2.Rows[count][2] = int.Parse(msaTable2.Rows[count][1].ToString(), NumberStyles.HexNumber);
+                    msaTable2.Rows[count][3] = Convert.ToChar(int.Parse(msaTable2.Rows[count][1].ToString(), NumberStyles.HexNumber));
+                    count++;
                 }
-                msaTable2.Rows[count][2] = int.Parse(msaTable2.Rows[count][1].ToString(), NumberStyles.HexNumber);
-                msaTable2.Rows[count][3] = Convert.ToChar(int.Parse(msaTable2.Rows[count][1].ToString(), NumberStyles.HexNumber));
-                count++;
-            }
 
-            msaGrid2.DataSource = msaTable2.Copy();
+                msaGrid2.DataSource = msaTable2.Copy();
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("Invalid File format.", "Error", MessageBoxButton.OK, MessageBoxImage.Error);
+            }
             sr.Close();
 
             ResumeMonitor();
@@ -148,7 +158,7 @@ namespace QSFP_DD_LPBK
             {
                 return;
             }
-            fGrid = new FileStream(saveFile.FileName.Replace(@".csv", @"") + ".csv", FileMode.Create, FileAccess.Write, FileShare.ReadWrite);
+            fGrid = new FileStream((saveFile.FileName.EndsWith(".csv") ? saveFile.FileName : saveFile.FileName + ".csv"), FileMode.Create, FileAccess.Write, FileShare.ReadWrite);
             sGrid = new StreamWriter(fGrid, System.Text.Encoding.ASCII);
             sGrid.WriteLine(DateTime.Now);
             sGrid.WriteLine("QSFP passive host: MSA");
@@ -217,8 +227,11 @@ namespace QSFP_DD_LPBK
                 }
             }
 
-            catch (Exception)
-            { }
+            catch (Exception ex)
+            {
+                ResumeMonitor();
+                MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>
@@ -244,12 +257,19 @@ namespace QSFP_DD_LPBK
         private void Button_Click(object sender, RoutedEventArgs e)
         {
             PauseMonitor();
-            double Amp = Convert.ToDouble(ampVal.Text);
-            int Freq = Convert.ToInt32(ampVal_Copy.Text);
-            if ((Freq >= 0) && (Freq <= 10000000))
+            try
             {
-                msaManager.Set_VCC_Noise_frequency(Freq);
-                msaManager.Set_Noise_Amplitude((byte)Amp);
+                double Amp = Convert.ToDouble(ampVal.Text);
+                int Freq = Convert.ToInt32(ampVal_Copy.Text);
+                if ((Freq >= 0) && (Freq <= 10000000))
+                {
+                    msaManager.Set_VCC_Noise_frequency(Freq);
+                    msaManager.Set_Noise_Amplitude((byte)Amp);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
             }
 
             ResumeMonitor();

@@ -21,7 +21,7 @@ namespace QSFP_DD_LPBK
             existVal = msaManager.ReadAddress(148) & 0xF0;
             bit3 = 7;
             setVal = existVal | bit3;
-            msaManager.I2CWrite(148, bit3);
+            msaManager.I2CWrite(148, setVal);
 
             switch (Rx_amp3.SelectedIndex)
             {
@@ -66,7 +66,7 @@ namespace QSFP_DD_LPBK
             existVal = msaManager.ReadAddress(149) & 0xf0;
             bit3 = 9;
             setVal = existVal | bit3;
-            msaManager.I2CWrite(149, bit3);
+            msaManager.I2CWrite(149, setVal);
 
             switch (Rx_amp4.SelectedIndex)
             {
@@ -107,7 +107,7 @@ namespace QSFP_DD_LPBK
             existVal = msaManager.ReadAddress(150) & 0xf0;
             bit3 = 0xb;
             setVal = existVal | bit3;
-            msaManager.I2CWrite(150, bit3);
+            msaManager.I2CWrite(150, setVal);
             switch (Rx_amp5.SelectedIndex)
             {
                 case 0:
@@ -151,7 +151,7 @@ namespace QSFP_DD_LPBK
             existVal = msaManager.ReadAddress(151) & 0xf0;
             bit3 = 0xd;
             setVal = existVal | bit3;
-            msaManager.I2CWrite(151, bit3);
+            msaManager.I2CWrite(151, setVal);
             switch (Rx_amp6.SelectedIndex)
             {
                 case 0:
@@ -191,7 +191,7 @@ namespace QSFP_DD_LPBK
             existVal = msaManager.ReadAddress(152) & 0xf0;
             bit3 = 0xf;
             setVal = existVal | bit3;
-            msaManager.I2CWrite(152, bit3);
+            msaManager.I2CWrite(152, setVal);
             switch (Rx_amp7.SelectedIndex)
             {
                 case 0:
@@ -372,34 +372,34 @@ namespace QSFP_DD_LPBK
             existVal = msaManager.ReadAddress(170);
             lowerbits = msaManager.StringIntoValue("0F");
             val = existVal & lowerbits;
-            Rx_amp0.TabIndex = val;
+            Rx_amp0.SelectedIndex = val;
             existVal = existVal & msaManager.StringIntoValue("F0");
             existVal >>= 4;
-            Rx_amp1.TabIndex = existVal;
+            Rx_amp1.SelectedIndex = existVal;
 
             existVal = msaManager.ReadAddress(171);
             lowerbits = msaManager.StringIntoValue("0F");
             val = existVal & lowerbits;
-            Rx_amp2.TabIndex = val;
+            Rx_amp2.SelectedIndex = val;
             existVal = existVal & msaManager.StringIntoValue("F0");
             existVal >>= 4;
-            Rx_amp3.TabIndex= existVal;
+            Rx_amp3.SelectedIndex = existVal;
 
             existVal = msaManager.ReadAddress(172);
             lowerbits = msaManager.StringIntoValue("0F");
             val = existVal & lowerbits;
-            Rx_amp4.TabIndex = val;
+            Rx_amp4.SelectedIndex = val;
             existVal = existVal & msaManager.StringIntoValue("F0");
             existVal >>= 4;
-            Rx_amp5.TabIndex= existVal;
+            Rx_amp5.SelectedIndex = existVal;
 
             existVal = msaManager.ReadAddress(173);
             lowerbits = msaManager.StringIntoValue("0F");
             val = existVal & lowerbits;
-            Rx_amp6.TabIndex = val;
+            Rx_amp6.SelectedIndex = val;
             existVal = existVal & msaManager.StringIntoValue("F0");
             existVal >>= 4;
-            Rx_amp7.TabIndex= existVal;
+            Rx_amp7.SelectedIndex = existVal;
 
             existVal = msaManager.ReadAddress(162);
             lowerbits = msaManager.StringIntoValue("0F");

@@ -51,9 +51,9 @@ namespace QSFP_DD_LPBK
         /// </summary>
         public void Monitor()
         {
-            try
+            while (true)
             {
-                while (true)
+                try
                 {
                     if (requestSleep == true || IsConnected == false)
                     {
@@ -375,12 +375,12 @@ namespace QSFP_DD_LPBK
                         }
                     }
                 }
-            }
-            catch (Exception ex)
-            {
-                if (ex.InnerException != null)
+                catch (Exception ex)
                 {
-                    MessageBox.Show(ex.InnerException.Message);
+                    if (ex.InnerException != null)
+                    {
+                        MessageBox.Show(ex.InnerException.Message);
+                    }
                 }
             }
         }

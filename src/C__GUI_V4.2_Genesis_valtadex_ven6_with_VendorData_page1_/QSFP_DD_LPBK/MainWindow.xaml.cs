@@ -856,8 +856,9 @@ namespace QSFP_DD_LPBK
                         break;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -924,8 +925,11 @@ namespace QSFP_DD_LPBK
                 }
                 ResumeMonitor();
             }
-            catch (Exception)
-            { }
+            catch (Exception ex)
+            {
+                ResumeMonitor();
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void b_updateChecksum_Click(object sender, RoutedEventArgs e)
@@ -966,9 +970,10 @@ namespace QSFP_DD_LPBK
                 tb_StoredCheckSum128_254P2.Text = intval.ToString("X2");
                 ResumeMonitor();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 ResumeMonitor();
+                MessageBox.Show(ex.Message);
             }
         }
 

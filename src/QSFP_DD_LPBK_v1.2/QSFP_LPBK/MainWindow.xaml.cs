@@ -425,7 +425,14 @@ namespace QSFP_DD_LPBK
 
         private void btn_setPageNum_Click(object sender, RoutedEventArgs e)
         {
-            MemPage = Convert.ToByte(tbox_pageNum.Text);
+            try
+            {
+                MemPage = Convert.ToByte(tbox_pageNum.Text);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void rb_UpperPage00_Checked(object sender, RoutedEventArgs e)
@@ -487,11 +494,18 @@ namespace QSFP_DD_LPBK
             {
                 if (msaManager.VerifyAddress(ref resultDec))
                 {
-                    address = Convert.ToByte(Convert.ToInt32(tb_ByteAddressDecimal.Text));
-                    value = Convert.ToByte(Convert.ToUInt32(tb_SingleByteHexadecimal.Text.Substring(0, 2), 16));
+                    try
+                    {
+                        address = Convert.ToByte(Convert.ToInt32(tb_ByteAddressDecimal.Text));
+                        value = Convert.ToByte(Convert.ToUInt32(tb_SingleByteHexadecimal.Text.Substring(0, 2), 16));
 
-                    msaManager.I2CWrite(127, MemPage);
-                    msaManager.I2CWrite(address, value);
+                        msaManager.I2CWrite(127, MemPage);
+                        msaManager.I2CWrite(address, value);
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message);
+                    }
                 }
                 else
                 {
@@ -575,7 +589,7 @@ namespace QSFP_DD_LPBK
             // Write the listed bytes to the selected file 
             if (result == true)             
             {
-                fMultiByte = new FileStream(dlg.FileName.Replace(".csv", "") + ".csv", FileMode.Create, FileAccess.Write, FileShare.ReadWrite);
+                fMultiByte = new FileStream((dlg.FileName.EndsWith(".csv") ? dlg.FileName : dlg.FileName + ".csv"), FileMode.Create, FileAccess.Write, FileShare.ReadWrite);
                 sMultiByte = new StreamWriter(fMultiByte, Encoding.ASCII);
 
                 sMultiByte.WriteLine(DateTime.Now);
@@ -717,24 +731,31 @@ namespace QSFP_DD_LPBK
             sr.ReadLine();
 
             int q = 0;
-            for (int t = 0; t < 8 * 80; t++)
+            try
             {
-                items = sr.ReadLine().Split(',');
-                msaTable.Rows[q][1] = items[1].Remove(0, 2);
-                if (!int.TryParse(msaTable.Rows[q][1].ToString(), NumberStyles.HexNumber, ci, out tConv))
+                for (int t = 0; t < 8 * 80; t++)
                 {
-                    System.Windows.MessageBox.Show("Invalid File format.", "Error", MessageBoxButton.OK, MessageBoxImage.Stop);
-                    sr.Close();
-                    ResumeMonitor();
-                    softwarePause = false;
-                    return;   // if the file format is invalid
+                    items = sr.ReadLine().Split(',');
+                    msaTable.Rows[q][1] = items[1].Remove(0, 2);
+                    if (!int.TryParse(msaTable.Rows[q][1].ToString(), NumberStyles.HexNumber, ci, out tConv))
+                    {
+                        System.Windows.MessageBox.Show("Invalid File format.", "Error", MessageBoxButton.OK, MessageBoxImage.Stop);
+                        sr.Close();
+                        ResumeMonitor();
+                        softwarePause = false;
+                        return;   // if the file format is invalid
+                    }
+                    msaTable.Rows[q][2] = int.Parse(msaTable.Rows[q][1].ToString(), NumberStyles.HexNumber);
+                    msaTable.Rows[q][3] = Convert.ToChar(int.Parse(msaTable.Rows[q][1].ToString(), NumberStyles.HexNumber));
+                    q++;
                 }
-                msaTable.Rows[q][2] = int.Parse(msaTable.Rows[q][1].ToString(), NumberStyles.HexNumber);
-                msaTable.Rows[q][3] = Convert.ToChar(int.Parse(msaTable.Rows[q][1].ToString(), NumberStyles.HexNumber));
-                q++;
-            }
 
-            msaGrid.DataSource = msaTable.Copy();
+                msaGrid.DataSource = msaTable.Copy();
+            }
+            catch (Exception)
+            {
+                System.Windows.MessageBox.Show("Invalid File format.", "Error", MessageBoxButton.OK, MessageBoxImage.Stop);
+            }
             sr.Close();
 
             ResumeMonitor();
@@ -755,7 +776,7 @@ namespace QSFP_DD_LPBK
 
             string result;
 
-            fGrid = new FileStream(saveFileDialog1.FileName.Replace(".csv", "") + ".csv", FileMode.Create, FileAccess.Write, FileShare.ReadWrite);
+            fGrid = new FileStream((saveFileDialog1.FileName.EndsWith(".csv") ? saveFileDialog1.FileName : saveFileDialog1.FileName + ".csv"), FileMode.Create, FileAccess.Write, FileShare.ReadWrite);
             sGrid = new StreamWriter(fGrid, Encoding.ASCII);
 
             sGrid.WriteLine(DateTime.Now);

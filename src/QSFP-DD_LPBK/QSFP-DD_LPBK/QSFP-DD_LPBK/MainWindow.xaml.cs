@@ -671,7 +671,7 @@ namespace QSFP_DD_LPBK
             i = msaManager.ReadAddress(0x91) & 0xf0;
             i1 = 1;
             i = i | i1;
-            msaManager.I2CWrite(0x91, i1);
+            msaManager.I2CWrite(0x91, i);
 
             switch (Rx_amp0.SelectedIndex)
             {
@@ -712,7 +712,7 @@ namespace QSFP_DD_LPBK
             i = msaManager.ReadAddress(0x92) & 0xf0;
             i2 = 3;
             i = i | i2;
-            msaManager.I2CWrite(0x92, i2);
+            msaManager.I2CWrite(0x92, i);
 
 
 
@@ -763,7 +763,7 @@ namespace QSFP_DD_LPBK
             i = msaManager.ReadAddress(0x93) & 0xf0;
             i1 = 5;
             i = i | i1;
-            msaManager.I2CWrite(0x93, i1);
+            msaManager.I2CWrite(0x93, i);
 
             switch (Rx_amp2.SelectedIndex)
             {
