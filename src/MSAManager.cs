@@ -39,12 +39,12 @@ namespace QSFP_DD_LPBK
         #region Board
         public bool Connect(string ip, ushort port)
         {
-            return cn.wrapper.OpenUSBPort(MSAInstance, ip, port);
+            return cn.wrapper.Connect(MSAInstance, ip, port);
         }
 
         public void Disconnect()
         {
-            cn.wrapper.CloseUSBPort(MSAInstance);
+            cn.wrapper.Disconnect(MSAInstance);
         }
 
         public int ReadBoardID()

@@ -22,10 +22,10 @@ namespace QSFP_DD_LPBK
         public bool[] isConnected;  // Connection status of the ML4062 device..
 
         [DllImport(@"ML4062-MCB-MXP.dll", EntryPoint = "Connect")]
-        private static extern bool E_apiOpenUSBPort(UInt16 Instance, [MarshalAs(UnmanagedType.LPStr)] string IP, Int32 Port);
+        private static extern bool E_apiConnect(UInt16 Instance, [MarshalAs(UnmanagedType.LPStr)] string IP, Int32 Port);
 
         [DllImport(@"ML4062-MCB-MXP.dll", EntryPoint = "Disconnect")]
-        private static extern bool E_apiCloseUSBPort(UInt16 Instance);
+        private static extern bool E_apiDisconnect(UInt16 Instance);
 
         [DllImport(@"ML4062-MCB-MXP.dll", EntryPoint = "About")]
         private static extern void E_apiAbout();
@@ -40,7 +40,7 @@ namespace QSFP_DD_LPBK
         private static extern bool E_apiGetPort(UInt16 Instance, byte t_Port, ref UInt16 inBuff);
 
         [DllImport(@"ML4062-MCB-MXP.dll", EntryPoint = "AccessBoardRegister")]
-        public static extern bool E_piAccessBoardRegister(UInt16 instance, byte Read_Write, UInt16 Index, UInt16 Reg, ref UInt16 Data);
+        public static extern bool E_apiAccessBoardRegister(UInt16 instance, byte Read_Write, UInt16 Index, UInt16 Reg, ref UInt16 Data);
 
         [DllImport(@"ML4062-MCB-MXP.dll", EntryPoint = "I2C_Write")]
         private static extern bool E_apiI2C_Write(UInt16 Instance, byte target, byte SlaveAddress, [MarshalAs(UnmanagedType.LPArray, SizeConst = 500)] byte[] DtBuff, byte Length, byte I2CStart, byte I2CStop);
@@ -127,46 +127,34 @@ namespace QSFP_DD_LPBK
             }
         }
 
-        public bool OpenUSBPort(UInt16 ClassInstance, string IP, Int32 port)  // Open the MCB module 
+        public bool Connect(UInt16 ClassInstance, string IP, Int32 port)  // Open the MCB module 
         {
-            bool result;
-            result = E_apiOpenUSBPort(ClassInstance, IP, port);
-            return result;
+            return E_apiConnect(ClassInstance, IP, port);
         }
 
-        public bool CloseUSBPort(UInt16 ClassInstance)  // Close the MCB module 
+        public bool Disconnect(UInt16 ClassInstance)  // Close the MCB module 
         {
-            if (!E_apiCloseUSBPort(ClassInstance))
-                return false;
-            return true;
+            return E_apiDisconnect(ClassInstance);
         }
 
         public ushort GetAPIRev()/////  Read API Revision..
         {
-            ushort result;
-            result = E_apiGetAPIRev();
-            return result;
+            return E_apiGetAPIRev();
         }
 
         public bool AccessBoardRegister(UInt16 instance, byte Read_Write, UInt16 Index, UInt16 Reg, ref UInt16 Data)
         {
-            bool result;
-            result = E_piAccessBoardRegister(instance, Read_Write, Index, Reg, ref Data);
-            return result;
+            return E_apiAccessBoardRegister(instance, Read_Write, Index, Reg, ref Data);
         }
 
         public bool SetPort(UInt16 ClassInstance, byte t_port, UInt16 val)  // Set a channel level ..
         {
-            bool result;
-            result = E_apiSetPort(ClassInstance, t_port, val);
-            return result;
+            return E_apiSetPort(ClassInstance, t_port, val);
         }
 
         public bool GetPort(UInt16 ClassInstance, byte t_port, ref UInt16 val) // Get port status..
         {
-            bool result;
-            result = E_apiGetPort(ClassInstance, t_port, ref val);
-            return result;
+            return E_apiGetPort(ClassInstance, t_port, ref val);
         }
 
         public bool I2C_write(UInt16 ClassInstance, byte target, byte SlaveAddress, byte Register, byte Val) //// I2C write command with R/W target..
@@ -174,7 +162,7 @@ namespace QSFP_DD_LPBK
             byte[] DtBuff = new byte[2];
             DtBuff[0] = Register;
             DtBuff[1] = Val;
-            bool result = E_apiI2C_Write(ClassInstance, target, SlaveAddress, DtBuff, (byte)DtBuff.Length, (byte)1, (byte)1);
+            bool result = E_apiI2C_Write(ClassInstance, target, SlaveAddress, DtBuff, (byte)DtBuff.Length, 1, 1);
             Thread.Sleep(5);
             return result;
         }
@@ -187,7 +175,7 @@ namespace QSFP_DD_LPBK
         {
             byte[] DtBuff = new byte[32];
             DtBuff[0] = registerAddress;
-            bool result = E_apiI2C_Write(ClassInstance, target, SlaveAddress, DtBuff, (byte)1, 1, 0) //The I2C_Write must be called first to select the address for reading
+            bool result = E_apiI2C_Write(ClassInstance, target, SlaveAddress, DtBuff, 1, 1, 0) //The I2C_Write must be called first to select the address for reading
                 && E_apiI2C_Read(ClassInstance, target, SlaveAddress, (byte)ReadBuff.Length, ReadBuff, 1, 1);
             Thread.Sleep(5);
             return result;
@@ -196,8 +184,7 @@ namespace QSFP_DD_LPBK
         public string About()   /////// calls to show about function..
         {
             E_apiAbout();
-            string val = "";
-            return val;
+            return "";
         }
 
         public bool EEPROM_Write(int Instance, byte block, byte Address, byte Data)
@@ -278,14 +265,14 @@ namespace QSFP_DD_LPBK
         public TraceSource ts;  //Write in log file..
         public TextWriterTraceListener tr;
 
-        public int expectionCounter = 0; //For Exception counting..
+        public int exceptionCounter = 0; //For Exception counting..
 
         public void exceptionLog(Exception ex)   // Except Log file update..
         {
             tr.WriteLine(DateTime.Now.ToString() + " > " + ex.ToString());
             tr.WriteLine("-------------------------------------------------------");
             tr.Flush();
-            expectionCounter += 1;
+            exceptionCounter += 1;
         }
 
         public void exceptionLog(System.UnhandledExceptionEventArgs ex)   // Except Log file update..
@@ -294,7 +281,7 @@ namespace QSFP_DD_LPBK
             tr.WriteLine(DateTime.Now.ToString() + " > " + ex.ExceptionObject.ToString());
             tr.WriteLine("-------------------------------------------------------");
             tr.Flush();
-            expectionCounter += 1;
+            exceptionCounter += 1;
         }
 
         public bool ChangeIPConfiguration(int Instance, string IP)
