@@ -13,14 +13,14 @@ namespace QSFP_DD_LPBK
             try
             {
                 MainWindow mw = new MainWindow();
-                mw.MulThread = new Thread(delegate ()
+                mw.MonitorThread = new Thread(delegate ()
                 {
                     mw.threadIsSleep = false;
                     mw.requestSleep = true;
                     mw.Monitor();
                     return;
                 });
-                mw.MulThread.Start();
+                mw.MonitorThread.Start();
                 mw.Show();
             }
             catch (System.Exception ex)

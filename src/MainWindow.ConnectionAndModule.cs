@@ -249,7 +249,7 @@ namespace QSFP_DD_LPBK
                     b_Initialize.IsEnabled = true;
                     btn_IPChanger.IsEnabled = false;
                     IsConnected = false;
-                    enableMonitor[(int)msaManager.MSAInstance] = false;
+                    enableMonitor[msaManager.MSAInstance] = false;
 
                     // device disconnected
                     ChangeStatus(ref elps_Warning, 0);
@@ -264,7 +264,7 @@ namespace QSFP_DD_LPBK
 
                     //Connection Sucessful
                     b_Initialize.Content = "Disconnect";
-                    enableMonitor[(int)msaManager.MSAInstance] = true;
+                    enableMonitor[msaManager.MSAInstance] = true;
                     b_StopMonitoring.IsEnabled = true;
 
                     btn_IPChanger.IsEnabled = true;
@@ -297,7 +297,7 @@ namespace QSFP_DD_LPBK
                             b_Initialize.IsEnabled = true;
                             btn_IPChanger.IsEnabled = false;
                             IsConnected = false;
-                            enableMonitor[(int)msaManager.MSAInstance] = false;
+                            enableMonitor[msaManager.MSAInstance] = false;
 
                             // no module selected
                             ChangeStatus(ref elps_Warning, 0);
@@ -321,7 +321,7 @@ namespace QSFP_DD_LPBK
             }
             else //Host is disconnecting
             {
-                enableMonitor[(int)msaManager.MSAInstance] = false;
+                enableMonitor[msaManager.MSAInstance] = false;
                 b_StopMonitoring.IsEnabled = false;
                 IsConnected = false;
                 try
@@ -982,7 +982,7 @@ namespace QSFP_DD_LPBK
             if (threadIsSleep == false) //if moniter is running
             {
                 PauseMonitor();
-                enableMonitor[(int)msaManager.MSAInstance] = false;
+                enableMonitor[msaManager.MSAInstance] = false;
                 b_StopMonitoring.Content = "Resume Monitor";
                 lb_DisplayStatus.Items.Clear();
                 lb_DisplayStatus.Items.Insert(0, "Monitor is paused");
@@ -990,7 +990,7 @@ namespace QSFP_DD_LPBK
             else //if moniter is paused
             {
                 b_StopMonitoring.Content = "Pause Monitor";
-                enableMonitor[(int)msaManager.MSAInstance] = true;
+                enableMonitor[msaManager.MSAInstance] = true;
                 ResumeMonitor();
                 lb_DisplayStatus.Items.Clear();
                 lb_DisplayStatus.Items.Insert(0, "Monitor is running");

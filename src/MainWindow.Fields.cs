@@ -38,7 +38,7 @@ namespace QSFP_DD_LPBK
         private SetActionDelegate SetActionChangeLedStatus;
         public bool threadIsSleep = false;
         public bool requestSleep = false;
-        public Thread MulThread;
+        public Thread MonitorThread;
 
         public byte MemPage=0;
         private FileStream fMultiByte;
@@ -72,7 +72,7 @@ namespace QSFP_DD_LPBK
         bool[] enableMonitor;
         FWInfo fwinfo;
 
-        int usbConTimesLost = 0;
+        int connectionTimesLost = 0;
         int devId = 0;
         bool initialized = false;
         bool isDetectHWdone = false;

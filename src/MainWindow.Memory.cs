@@ -415,7 +415,7 @@ namespace QSFP_DD_LPBK
         {
             try
             {
-                MulThread.Abort();
+                MonitorThread.Abort();
             }
             catch { }
             msaManager.Disconnect();

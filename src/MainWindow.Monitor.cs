@@ -18,13 +18,13 @@ namespace QSFP_DD_LPBK
         /// </summary>
         /// <param name="objects">An object[] where index 0 contains the TextBox reference 
         /// and index 1 contains the string</param>
-        private void SetTextBoxt(object[] objects)
+        private void SetTextBox(object[] objects)
         {
             TextBox tx = (TextBox)objects[0];
             tx.Text = (string)objects[1];
         }
 
-        private void SetTextBoxt(TextBox tx, string text)
+        private void SetTextBox(TextBox tx, string text)
         {
             if (requestSleep == true && threadIsSleep == false)
             {
@@ -35,7 +35,7 @@ namespace QSFP_DD_LPBK
             {
                 parameters[0] = tx;
                 parameters[1] = text;
-                this.Dispatcher.Invoke(System.Windows.Threading.DispatcherPriority.Normal, (Delegate)this.UpdateTextBox, parameters);
+                this.Dispatcher.Invoke(System.Windows.Threading.DispatcherPriority.Normal, this.UpdateTextBox, parameters);
             }
             catch (Exception ex)
             {
@@ -63,7 +63,7 @@ namespace QSFP_DD_LPBK
                     }
                     else if (enableMonitor.Length > 0)
                     {
-                        if (enableMonitor[(int)msaManager.MSAInstance])
+                        if (enableMonitor[msaManager.MSAInstance])
                         {
 
                             double getTemper = 0;
@@ -72,17 +72,17 @@ namespace QSFP_DD_LPBK
                             {
                                 ChangeStatus(ref elps_Warning, 2);
                                 ChangeStatus(ref elps_OK, 1);
-                                usbConTimesLost = 0;
+                                connectionTimesLost = 0;
                             }
                             else
                             {
-                                if (usbConTimesLost > 3)
+                                if (connectionTimesLost > 3)
                                 {
                                     ChangeStatus(ref elps_Warning, 0);
                                     ChangeStatus(ref elps_OK, 2);
                                     ChangeStatus(ref elps_ModuleFound, 2);
                                     ChangeStatus(ref elps_ModuleNotFound, 2);
-                                    enableMonitor[(int)msaManager.MSAInstance] = false;
+                                    enableMonitor[msaManager.MSAInstance] = false;
                                     msaManager.Disconnect();
 
                                     Application.Current.Dispatcher.Invoke((Action)delegate
@@ -98,7 +98,7 @@ namespace QSFP_DD_LPBK
                                 }
                                 else
                                 {
-                                    usbConTimesLost++;
+                                    connectionTimesLost++;
                                 }
                             }
 
@@ -115,28 +115,28 @@ namespace QSFP_DD_LPBK
                             }
 
                             var voltageVCC = msaManager.Get_VCC();
-                            SetTextBoxt(val_VCC, voltageVCC.ToString("0.##"));
+                            SetTextBox(val_VCC, voltageVCC.ToString("0.##"));
                             voltageVCC = msaManager.Get_VCC1();
-                            SetTextBoxt(val_VCC_1, voltageVCC.ToString("0.##"));
+                            SetTextBox(val_VCC_1, voltageVCC.ToString("0.##"));
                             voltageVCC = msaManager.Get_VCCTX();
-                            SetTextBoxt(val_VCC_TX, voltageVCC.ToString("0.##"));
+                            SetTextBox(val_VCC_TX, voltageVCC.ToString("0.##"));
                             voltageVCC = msaManager.Get_VCCRX();
-                            SetTextBoxt(val_VCC_RX, voltageVCC.ToString("0.##"));
+                            SetTextBox(val_VCC_RX, voltageVCC.ToString("0.##"));
 
-                            double currentVcc = ((double)msaManager.GetCurrent_sens())/1000.0;
-                            SetTextBoxt(val_CurrVCC, currentVcc.ToString("0.####"));
-                            currentVcc = ((double)msaManager.GetCurrent_sens_VCC1())/1000.0;
-                            SetTextBoxt(val_CurrVCC_1, currentVcc.ToString("0.####"));
-                            currentVcc = ((double)msaManager.GetCurrent_sens_VCCTX())/1000.0;
-                            SetTextBoxt(val_CurrVCC_TX, currentVcc.ToString("0.####"));
-                            currentVcc = ((double)msaManager.GetCurrent_sens_VCCRX())/1000.0;
-                            SetTextBoxt(val_CurrVCC_RX, currentVcc.ToString("0.####"));
+                            double currentVcc = msaManager.GetCurrent_sens() / 1000.0;
+                            SetTextBox(val_CurrVCC, currentVcc.ToString("0.####"));
+                            currentVcc = msaManager.GetCurrent_sens_VCC1() / 1000.0;
+                            SetTextBox(val_CurrVCC_1, currentVcc.ToString("0.####"));
+                            currentVcc = msaManager.GetCurrent_sens_VCCTX() / 1000.0;
+                            SetTextBox(val_CurrVCC_TX, currentVcc.ToString("0.####"));
+                            currentVcc = msaManager.GetCurrent_sens_VCCRX() / 1000.0;
+                            SetTextBox(val_CurrVCC_RX, currentVcc.ToString("0.####"));
 
-                            SetTextBoxt(txt_temp, msaManager.TemperatureMeasurement(14, 2).ToString());
-                            SetTextBoxt(txt_supply3_3, msaManager.SuplyVoltageMeasurements().ToString("0.##"));
-                            SetTextBoxt(txt_TECsupplyCurr1, msaManager.TECSuplyCurrent1().ToString());
-                            SetTextBoxt(txt_TECsupplyCurr2, msaManager.TECSuplyCurrent2().ToString());
-                            SetTextBoxt(txt_LaserTemp, msaManager.TemperatureMeasurement(22, 2).ToString());
+                            SetTextBox(txt_temp, msaManager.TemperatureMeasurement(14, 2).ToString());
+                            SetTextBox(txt_supply3_3, msaManager.SuplyVoltageMeasurements().ToString("0.##"));
+                            SetTextBox(txt_TECsupplyCurr1, msaManager.TECSuplyCurrent1().ToString());
+                            SetTextBox(txt_TECsupplyCurr2, msaManager.TECSuplyCurrent2().ToString());
+                            SetTextBox(txt_LaserTemp, msaManager.TemperatureMeasurement(22, 2).ToString());
 
                             msaManager.I2CWrite(127, 17);
                             Thread.Sleep(10);
@@ -346,32 +346,32 @@ namespace QSFP_DD_LPBK
 
                             msaManager.ReadAddresses(154, 0, ref ReadBuff);
 
-                            SetTextBoxt(txt_txpwr0, ((double)msaManager.ReadXBuffer(154, 2)/10000.0).ToString());
-                            SetTextBoxt(txt_txpwr1, ((double)msaManager.ReadXBuffer(156, 2)/10000.0).ToString());
-                            SetTextBoxt(txt_txpwr2, ((double)msaManager.ReadXBuffer(158, 2)/10000.0).ToString());
-                            SetTextBoxt(txt_txpwr3, ((double)msaManager.ReadXBuffer(160, 2)/10000.0).ToString());
-                            SetTextBoxt(txt_txpwr4, ((double)msaManager.ReadXBuffer(162, 2)/10000.0).ToString());
-                            SetTextBoxt(txt_txpwr5, ((double)msaManager.ReadXBuffer(164, 2)/10000.0).ToString());
-                            SetTextBoxt(txt_txpwr6, ((double)msaManager.ReadXBuffer(166, 2)/10000.0).ToString());
-                            SetTextBoxt(txt_txpwr7, ((double)msaManager.ReadXBuffer(168, 2)/10000.0).ToString());
+                            SetTextBox(txt_txpwr0, (msaManager.ReadXBuffer(154, 2) / 10000.0).ToString());
+                            SetTextBox(txt_txpwr1, (msaManager.ReadXBuffer(156, 2) / 10000.0).ToString());
+                            SetTextBox(txt_txpwr2, (msaManager.ReadXBuffer(158, 2) / 10000.0).ToString());
+                            SetTextBox(txt_txpwr3, (msaManager.ReadXBuffer(160, 2) / 10000.0).ToString());
+                            SetTextBox(txt_txpwr4, (msaManager.ReadXBuffer(162, 2) / 10000.0).ToString());
+                            SetTextBox(txt_txpwr5, (msaManager.ReadXBuffer(164, 2) / 10000.0).ToString());
+                            SetTextBox(txt_txpwr6, (msaManager.ReadXBuffer(166, 2) / 10000.0).ToString());
+                            SetTextBox(txt_txpwr7, (msaManager.ReadXBuffer(168, 2) / 10000.0).ToString());
 
-                            SetTextBoxt(txt_txB0, (msaManager.ReadXBuffer(170, 2) * 0.002).ToString());
-                            SetTextBoxt(txt_txB1, (msaManager.ReadXBuffer(172, 2) * 0.002).ToString());
-                            SetTextBoxt(txt_txB2, (msaManager.ReadXBuffer(174, 2) * 0.002).ToString());
-                            SetTextBoxt(txt_txB3, (msaManager.ReadXBuffer(176, 2) * 0.002).ToString());
-                            SetTextBoxt(txt_txB4, (msaManager.ReadXBuffer(178, 2) * 0.002).ToString());
-                            SetTextBoxt(txt_txB5, (msaManager.ReadXBuffer(180, 2) * 0.002).ToString());
-                            SetTextBoxt(txt_txB6, (msaManager.ReadXBuffer(182, 2) * 0.002).ToString());
-                            SetTextBoxt(txt_txB7, (msaManager.ReadXBuffer(184, 2) * 0.002).ToString());
+                            SetTextBox(txt_txB0, (msaManager.ReadXBuffer(170, 2) * 0.002).ToString());
+                            SetTextBox(txt_txB1, (msaManager.ReadXBuffer(172, 2) * 0.002).ToString());
+                            SetTextBox(txt_txB2, (msaManager.ReadXBuffer(174, 2) * 0.002).ToString());
+                            SetTextBox(txt_txB3, (msaManager.ReadXBuffer(176, 2) * 0.002).ToString());
+                            SetTextBox(txt_txB4, (msaManager.ReadXBuffer(178, 2) * 0.002).ToString());
+                            SetTextBox(txt_txB5, (msaManager.ReadXBuffer(180, 2) * 0.002).ToString());
+                            SetTextBox(txt_txB6, (msaManager.ReadXBuffer(182, 2) * 0.002).ToString());
+                            SetTextBox(txt_txB7, (msaManager.ReadXBuffer(184, 2) * 0.002).ToString());
 
-                            SetTextBoxt(txt_rxpwr0, ((double)msaManager.ReadXBuffer(186, 2)/10000.0).ToString());
-                            SetTextBoxt(txt_rxpwr1, ((double)msaManager.ReadXBuffer(188, 2)/10000.0).ToString());
-                            SetTextBoxt(txt_rxpwr2, ((double)msaManager.ReadXBuffer(190, 2)/10000.0).ToString());
-                            SetTextBoxt(txt_rxpwr3, ((double)msaManager.ReadXBuffer(192, 2)/10000.0).ToString());
-                            SetTextBoxt(txt_rxpwr4, ((double)msaManager.ReadXBuffer(194, 2)/10000.0).ToString());
-                            SetTextBoxt(txt_rxpwr5, ((double)msaManager.ReadXBuffer(196, 2)/10000.0).ToString());
-                            SetTextBoxt(txt_rxpwr6, ((double)msaManager.ReadXBuffer(198, 2)/10000.0).ToString());
-                            SetTextBoxt(txt_rxpwr7, ((double)msaManager.ReadXBuffer(200, 2)/10000.0).ToString());
+                            SetTextBox(txt_rxpwr0, (msaManager.ReadXBuffer(186, 2) / 10000.0).ToString());
+                            SetTextBox(txt_rxpwr1, (msaManager.ReadXBuffer(188, 2) / 10000.0).ToString());
+                            SetTextBox(txt_rxpwr2, (msaManager.ReadXBuffer(190, 2) / 10000.0).ToString());
+                            SetTextBox(txt_rxpwr3, (msaManager.ReadXBuffer(192, 2) / 10000.0).ToString());
+                            SetTextBox(txt_rxpwr4, (msaManager.ReadXBuffer(194, 2) / 10000.0).ToString());
+                            SetTextBox(txt_rxpwr5, (msaManager.ReadXBuffer(196, 2) / 10000.0).ToString());
+                            SetTextBox(txt_rxpwr6, (msaManager.ReadXBuffer(198, 2) / 10000.0).ToString());
+                            SetTextBox(txt_rxpwr7, (msaManager.ReadXBuffer(200, 2) / 10000.0).ToString());
                         }
                     }
                 }
@@ -391,7 +391,7 @@ namespace QSFP_DD_LPBK
             {
                 FlagParameters[0] = ellipse;
                 FlagParameters[1] = status;
-                this.Dispatcher.Invoke(System.Windows.Threading.DispatcherPriority.Normal, (Delegate)this.SetActionFlagAssertedLed, FlagParameters);
+                this.Dispatcher.Invoke(System.Windows.Threading.DispatcherPriority.Normal, this.SetActionFlagAssertedLed, FlagParameters);
             }
             catch (Exception ex)
             {

@@ -40,7 +40,7 @@ namespace QSFP_DD_LPBK
             ReadBuff = new byte[18];
             FlagParameters = new object[2];
             parameters = new object[2];
-            UpdateTextBox = new SetTextBoxDelegate(SetTextBoxt);
+            UpdateTextBox = new SetTextBoxDelegate(SetTextBox);
             SetActionFlagAssertedLed = new SetActionDelegate(FlagAssertedLed);
 
             Ellipse_On = new RadialGradientBrush(System.Windows.Media.Colors.Lime, System.Windows.Media.Colors.LightGray);
