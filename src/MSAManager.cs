@@ -233,7 +233,7 @@ namespace QSFP_DD_LPBK
         #endregion
 
         #region Identification
-        public string AscciiDisplay(int address, int length)
+        public string AsciiDisplay(int address, int length)
         {
             I2CWrite(127, 0);
             return Encoding.ASCII.GetString(I2CRead((byte)address), 0, length).TrimEnd(' ');

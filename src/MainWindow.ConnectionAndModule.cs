@@ -18,9 +18,7 @@ namespace QSFP_DD_LPBK
         private void b_RefreshIdentification_Click_1(object sender, RoutedEventArgs e)
         {
             int cnt = 0;
-            byte[] readBuff = new byte[1];
 
-            string tmp = "";
             string tmp2 = "";
 
             if (IsConnected != true)
@@ -31,21 +29,20 @@ namespace QSFP_DD_LPBK
             }
 
             PauseMonitor();
-            tb_VendorName.Text = msaManager.AscciiDisplay(0x81, 16);
+            tb_VendorName.Text = msaManager.AsciiDisplay(0x81, 16);
             tb_VendorOUI.Text = msaManager.vendorOUI();
-            tb_VendorPartNumber.Text = msaManager.AscciiDisplay(0x94, 16);
-            tb_VendorRevision.Text = msaManager.AscciiDisplay(0xa4, 2);
+            tb_VendorPartNumber.Text = msaManager.AsciiDisplay(0x94, 16);
+            tb_VendorRevision.Text = msaManager.AsciiDisplay(0xa4, 2);
             tb_WavelengthCenter.Text = msaManager.CenteredWavelength();
             tb_WavelengthTolerance.Text = msaManager.WavelengthTolerance();
-            tb_VendorSerialNumber.Text = msaManager.AscciiDisplay(0xa6, 16);
-            tb_VendorDataCode.Text = msaManager.AscciiDisplay(0xb6, 8);
+            tb_VendorSerialNumber.Text = msaManager.AsciiDisplay(0xa6, 16);
+            tb_VendorDataCode.Text = msaManager.AsciiDisplay(0xb6, 8);
             tb_VendorMisc224_255.Text = msaManager.VendorSpecific();
-            tb_VendorLOTCode.Text = msaManager.AscciiDisplay(0xbc, 2);
+            tb_VendorLOTCode.Text = msaManager.AsciiDisplay(0xbc, 2);
             tb_MOduleID.Text = msaManager.ModuleID();
-            //    5.c    Active wavelength control - FLAG B7
+            //Active wavelength control - FLAG B7
             msaManager.I2CWrite(127, 1);
-            tmp = (msaManager.I2CRead(155))[0].ToString("X2");
-            cnt = msaManager.StringIntoValue(tmp);
+            cnt = msaManager.I2CRead(155)[0];
             if (msaManager.IsBitSet(cnt, BITS.BIT7))
             {
                 tb_wavelengthControl.Text = "Active wavelength control";
@@ -54,7 +51,7 @@ namespace QSFP_DD_LPBK
             {
                 tb_wavelengthControl.Text = "No wavelength control";
             }
-            //    5.b    Tunable laser - FLAG B6
+            //Tunable laser - FLAG B6
             if (msaManager.IsBitSet(cnt, BITS.BIT6))
             {
                 tb_tunable.Text = "Transmitter tunable";
@@ -64,10 +61,9 @@ namespace QSFP_DD_LPBK
                 tb_tunable.Text = "Transmitter not tunable";
             }
             //Page 01h, byte 145
-            //    5.a    TEC cooled transmitter - FLAG B7
+            //TEC cooled transmitter - FLAG B7
             msaManager.I2CWrite(127, 1);
-            tmp = (msaManager.I2CRead(145))[0].ToString("X2");
-            cnt = msaManager.StringIntoValue(tmp);
+            cnt = msaManager.I2CRead(145)[0];
             if (msaManager.IsBitSet(cnt, BITS.BIT7))
             {
                 tb_cooling.Text = "Cooled transmitter";
@@ -84,12 +80,12 @@ namespace QSFP_DD_LPBK
             double dvalue = 0.0f;
             if ((!msaManager.IsBitSet(rawLength, BITS.BIT7)) && (!msaManager.IsBitSet(rawLength, BITS.BIT6)))
             {
-                dvalue = (double)int.Parse(cnt.ToString());
+                dvalue = cnt;
                 dvalue *= 100;
             }
             else if ((!msaManager.IsBitSet(rawLength, BITS.BIT7)) && (msaManager.IsBitSet(rawLength, BITS.BIT6)))
             {
-                dvalue = (double)int.Parse(cnt.ToString());
+                dvalue = cnt;
                 dvalue *= 1000;
             }
 
@@ -121,44 +117,40 @@ namespace QSFP_DD_LPBK
             dvalue = 0.0f;
             if ((!msaManager.IsBitSet(rawLength, BITS.BIT7)) && (!msaManager.IsBitSet(rawLength, BITS.BIT6)))
             {
-                dvalue = (double)int.Parse(cnt.ToString());
+                dvalue = cnt;
                 dvalue *= 0.1;
             }
             else if ((!msaManager.IsBitSet(rawLength, BITS.BIT7)) && (msaManager.IsBitSet(rawLength, BITS.BIT6)))
             {
-                dvalue = (double)int.Parse(cnt.ToString());
+                dvalue = cnt;
             }
             else if ((msaManager.IsBitSet(rawLength, BITS.BIT7)) && (!msaManager.IsBitSet(rawLength, BITS.BIT6)))
             {
-                dvalue = (double)int.Parse(cnt.ToString());
+                dvalue = cnt;
                 dvalue *= 10;
             }
             else
             {   //BIT 7 high, BIT 6 high
-                dvalue = (double)int.Parse(cnt.ToString());
+                dvalue = cnt;
                 dvalue *= 100;
             }
             tb_Copper.Text = dvalue.ToString();
             //Page 00h, byte 212
             msaManager.I2CWrite(127, 0);
             cnt = msaManager.ReadAddress(212);
-            DeviceTechnology tmpDeviceTechnology = (DeviceTechnology)(byte)cnt;
+            DeviceTechnology tmpDeviceTechnology = (DeviceTechnology)cnt;
             tb_DeviceTechnology.Text = tmpDeviceTechnology.ToString();
             //Page 00h, byte 2
-            tmp = ((msaManager.I2CRead(2))[0].ToString("X2"));
-            cnt = msaManager.StringIntoValue(tmp);
+            cnt = msaManager.I2CRead(2)[0];
             if (msaManager.IsBitSet(cnt, BITS.BIT6))
             {
                 byte[] cleiCode = new byte[10];
                 msaManager.I2CWrite(127, 0);
                 cleiCode = msaManager.I2CRead(190);
                 tmp2 = "";
-                tmp = "";
                 for (int i = 0; i < 10; i++)
                 {
-                    tmp += cleiCode[i].ToString("X2");
-
-                    cnt = msaManager.StringIntoValue(cleiCode[i].ToString("X2"));
+                    cnt = cleiCode[i];
                     tmp2 += Convert.ToChar(cnt).ToString();
                 }
                 tb_ClEICode.Text = tmp2;
@@ -169,8 +161,7 @@ namespace QSFP_DD_LPBK
             }
             //Page 00h, byte 200
             msaManager.I2CWrite(127, 0);
-            tmp = ((msaManager.I2CRead(200))[0].ToString("X2"));
-            cnt = msaManager.StringIntoValue(tmp);
+            cnt = msaManager.I2CRead(200)[0];
             if (!msaManager.IsBitSet(cnt, BITS.BIT7))
             {
                 if ((!msaManager.IsBitSet(cnt, BITS.BIT6)) && (!msaManager.IsBitSet(cnt, BITS.BIT5)))
@@ -211,8 +202,7 @@ namespace QSFP_DD_LPBK
             }
             //Page 00h, byte 201
             msaManager.I2CWrite(127, 0);
-            tmp = ((msaManager.I2CRead(201))[0].ToString("X2"));
-            cnt = msaManager.StringIntoValue(tmp);
+            cnt = msaManager.I2CRead(201)[0];
             tb_MaxPower.Text = cnt.ToString();
             ResumeMonitor();
         }
@@ -934,7 +924,6 @@ namespace QSFP_DD_LPBK
 
         private void b_updateChecksum_Click(object sender, RoutedEventArgs e)
         {
-            string tmpStr = "";
             try
             {
                 PauseMonitor();
@@ -945,8 +934,7 @@ namespace QSFP_DD_LPBK
                 tb_CalculatedCheckSum128_222.Text = intval.ToString("X2");
                 msaManager.I2CWrite(127, 0);
                 ReadBuff = msaManager.I2CRead(222);
-                tmpStr = ReadBuff[0].ToString("X2");
-                intval = msaManager.StringIntoValue(tmpStr);
+                intval = ReadBuff[0];
                 tb_StoredCheckSum128_222.Text = intval.ToString("X2");
 
                 /****Page 01h****/
@@ -955,8 +943,7 @@ namespace QSFP_DD_LPBK
                 tb_CalculatedCheckSum128_254P1.Text = intval.ToString("X2");
                 msaManager.I2CWrite(127, 1);
                 ReadBuff = msaManager.I2CRead(255);
-                tmpStr = ReadBuff[0].ToString("X2");
-                intval = msaManager.StringIntoValue(tmpStr);
+                intval = ReadBuff[0];
                 tb_StoredCheckSum128_254P1.Text = intval.ToString("X2");
 
                 /****Page 02h****/
@@ -965,8 +952,7 @@ namespace QSFP_DD_LPBK
                 tb_CalculatedCheckSum128_254P2.Text = intval.ToString("X2");
                 msaManager.I2CWrite(127, 2);
                 ReadBuff = msaManager.I2CRead(255);
-                tmpStr = ReadBuff[0].ToString("X2");
-                intval = msaManager.StringIntoValue(tmpStr);
+                intval = ReadBuff[0];
                 tb_StoredCheckSum128_254P2.Text = intval.ToString("X2");
                 ResumeMonitor();
             }

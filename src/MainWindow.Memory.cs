@@ -648,30 +648,24 @@ namespace QSFP_DD_LPBK
 
             msaGrid.DataSource = msaTable.Copy();
 
-            string result = "";
-
             // Calculated and Stored checksum
             tb_CalculatedCheckSum128_222.Text = msaManager.calc_CheckSum128_221val();
 
             msaManager.I2CWrite(127, 0);
-            byte[] readContentValue2 = new byte[1];
-            readContentValue2 = msaManager.I2CRead(222);
-            result = (readContentValue2[0].ToString("X2"));
-            intval = msaManager.StringIntoValue(result);
+            byte[] readContentValue2 = msaManager.I2CRead(222);
+            intval = readContentValue2[0];
             tb_StoredCheckSum128_222.Text = intval.ToString("X2");
 
             tb_CalculatedCheckSum128_254P1.Text = msaManager.calc_CheckSum130_254valPage01();
             msaManager.I2CWrite(127, 1);
             readContentValue2 = msaManager.I2CRead(255);
-            result = (readContentValue2[0].ToString("X2"));
-            intval = msaManager.StringIntoValue(result);
+            intval = readContentValue2[0];
             tb_StoredCheckSum128_254P1.Text = intval.ToString("X2");
 
             tb_CalculatedCheckSum128_254P2.Text = msaManager.calc_CheckSum128_254valPage02();
             msaManager.I2CWrite(127, 2);
             readContentValue2 = msaManager.I2CRead(255);
-            result = (readContentValue2[0].ToString("X2"));
-            intval = msaManager.StringIntoValue(result);
+            intval = readContentValue2[0];
             tb_StoredCheckSum128_254P2.Text = intval.ToString("X2");
 
 

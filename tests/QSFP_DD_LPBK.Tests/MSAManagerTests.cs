@@ -75,7 +75,7 @@ namespace QSFP_DD_LPBK.Tests
 
             Assert.Equal("LC", msaManager.ConnectorID());
             Assert.Equal((1310.0).ToString() + " nm", msaManager.CenteredWavelength());
-            Assert.Equal("ACME OPTICS", msaManager.AscciiDisplay(0x81, 16));
+            Assert.Equal("ACME OPTICS", msaManager.AsciiDisplay(0x81, 16));
             Assert.Equal("00-90-65", msaManager.vendorOUI());
             Assert.Equal("QSFP_DD", msaManager.ModuleID());
         }
