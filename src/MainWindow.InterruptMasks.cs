@@ -16,16 +16,13 @@ namespace QSFP_DD_LPBK
             }
 
             int value = 0;
-            string str = "";
 
             PauseMonitor();
-            str = msaManager.I2CRead(0x1F)[0].ToString("X2");
-            value = msaManager.StringIntoValue(str);
+            value = msaManager.I2CRead(0x1F)[0];
 
             chk_sttchn.IsChecked = msaManager.IsBitSet(value, BITS.BIT0);
 
-            str = msaManager.I2CRead(0x20)[0].ToString("X2");
-            value = msaManager.StringIntoValue(str);
+            value = msaManager.I2CRead(0x20)[0];
             chk_VccLW.IsChecked = msaManager.IsBitSet(value, BITS.BIT7);
             chk_VccHW.IsChecked = msaManager.IsBitSet(value, BITS.BIT6);
             chk_vccLA.IsChecked = msaManager.IsBitSet(value, BITS.BIT5);
@@ -35,8 +32,7 @@ namespace QSFP_DD_LPBK
             chk_tempLA.IsChecked = msaManager.IsBitSet(value, BITS.BIT1);
             chk_tempHA.IsChecked = msaManager.IsBitSet(value, BITS.BIT0);
 
-            str = msaManager.I2CRead(0x21)[0].ToString("X2");
-            value = msaManager.StringIntoValue(str);
+            value = msaManager.I2CRead(0x21)[0];
             chk_auxLW2.IsChecked = msaManager.IsBitSet(value, BITS.BIT7);
             chk_auxHW2.IsChecked = msaManager.IsBitSet(value, BITS.BIT6);
             chk_auxLA2.IsChecked = msaManager.IsBitSet(value, BITS.BIT5);
@@ -46,8 +42,7 @@ namespace QSFP_DD_LPBK
             chk_auxLA.IsChecked = msaManager.IsBitSet(value, BITS.BIT1);
             chk_auxHA.IsChecked = msaManager.IsBitSet(value, BITS.BIT0);
 
-            str = msaManager.I2CRead(0x22)[0].ToString("X2");
-            value = msaManager.StringIntoValue(str);
+            value = msaManager.I2CRead(0x22)[0];
             chk_VDLW.IsChecked = msaManager.IsBitSet(value, BITS.BIT7);
             chk_VDHW.IsChecked = msaManager.IsBitSet(value, BITS.BIT6);
             chk_VDLA.IsChecked = msaManager.IsBitSet(value, BITS.BIT5);
@@ -58,8 +53,7 @@ namespace QSFP_DD_LPBK
             chk_auxHA3.IsChecked = msaManager.IsBitSet(value, BITS.BIT0);
 
             msaManager.I2CWrite(0x7F, 0x10);
-            str = msaManager.I2CRead(0xD5)[0].ToString("X2");
-            value = msaManager.StringIntoValue(str);
+            value = msaManager.I2CRead(0xD5)[0];
             chk_sttCng.IsChecked = msaManager.IsBitSet(value, BITS.BIT0);
             chk_sttCng1.IsChecked = msaManager.IsBitSet(value, BITS.BIT1);
             chk_sttCng2.IsChecked = msaManager.IsBitSet(value, BITS.BIT2);
@@ -70,8 +64,7 @@ namespace QSFP_DD_LPBK
             chk_sttCng7.IsChecked = msaManager.IsBitSet(value, BITS.BIT7);
 
             msaManager.I2CWrite(0x7F, 0x10);
-            str = msaManager.I2CRead(0xE2)[0].ToString("X2");
-            value = msaManager.StringIntoValue(str);
+            value = msaManager.I2CRead(0xE2)[0];
             chk_rxLOS0.IsChecked = msaManager.IsBitSet(value, BITS.BIT0);
             chk_rxLOS1.IsChecked = msaManager.IsBitSet(value, BITS.BIT1);
             chk_rxLOS2.IsChecked = msaManager.IsBitSet(value, BITS.BIT2);
@@ -81,8 +74,7 @@ namespace QSFP_DD_LPBK
             chk_rxLOS6.IsChecked = msaManager.IsBitSet(value, BITS.BIT6);
             chk_rxLOS7.IsChecked = msaManager.IsBitSet(value, BITS.BIT7);
 
-            str = msaManager.I2CRead(0xD7)[0].ToString("X2");
-            value = msaManager.StringIntoValue(str);
+            value = msaManager.I2CRead(0xD7)[0];
             chk_txLOS0.IsChecked = msaManager.IsBitSet(value, BITS.BIT0);
             chk_txLOS1.IsChecked = msaManager.IsBitSet(value, BITS.BIT1);
             chk_txLOS2.IsChecked = msaManager.IsBitSet(value, BITS.BIT2);
@@ -92,8 +84,7 @@ namespace QSFP_DD_LPBK
             chk_txLOS6.IsChecked = msaManager.IsBitSet(value, BITS.BIT6);
             chk_txLOS7.IsChecked = msaManager.IsBitSet(value, BITS.BIT7);
 
-            str = msaManager.I2CRead(0xE3)[0].ToString("X2");
-            value = msaManager.StringIntoValue(str);
+            value = msaManager.I2CRead(0xE3)[0];
             chk_rxLOL0.IsChecked = msaManager.IsBitSet(value, BITS.BIT0);
             chk_rxLOL1.IsChecked = msaManager.IsBitSet(value, BITS.BIT1);
             chk_rxLOL2.IsChecked = msaManager.IsBitSet(value, BITS.BIT2);
@@ -103,8 +94,7 @@ namespace QSFP_DD_LPBK
             chk_rxLOL6.IsChecked = msaManager.IsBitSet(value, BITS.BIT6);
             chk_rxLOL7.IsChecked = msaManager.IsBitSet(value, BITS.BIT7);
 
-            str = msaManager.I2CRead(0xD8)[0].ToString("X2");
-            value = msaManager.StringIntoValue(str);
+            value = msaManager.I2CRead(0xD8)[0];
             chk_txLOL0.IsChecked = msaManager.IsBitSet(value, BITS.BIT0);
             chk_txLOL1.IsChecked = msaManager.IsBitSet(value, BITS.BIT1);
             chk_txLOL2.IsChecked = msaManager.IsBitSet(value, BITS.BIT2);
@@ -114,8 +104,7 @@ namespace QSFP_DD_LPBK
             chk_txLOL6.IsChecked = msaManager.IsBitSet(value, BITS.BIT6);
             chk_txLOL7.IsChecked = msaManager.IsBitSet(value, BITS.BIT7);
 
-            str = msaManager.I2CRead(0xD6)[0].ToString("X2");
-            value = msaManager.StringIntoValue(str);
+            value = msaManager.I2CRead(0xD6)[0];
             chk_txFault0.IsChecked = msaManager.IsBitSet(value, BITS.BIT0);
             chk_txFault1.IsChecked = msaManager.IsBitSet(value, BITS.BIT1);
             chk_txFault2.IsChecked = msaManager.IsBitSet(value, BITS.BIT2);
@@ -125,8 +114,7 @@ namespace QSFP_DD_LPBK
             chk_txFault6.IsChecked = msaManager.IsBitSet(value, BITS.BIT6);
             chk_txFault7.IsChecked = msaManager.IsBitSet(value, BITS.BIT7);
 
-            str = msaManager.I2CRead(0xE7)[0].ToString("X2");
-            value = msaManager.StringIntoValue(str);
+            value = msaManager.I2CRead(0xE7)[0];
             chk_rxpwrLW0.IsChecked = msaManager.IsBitSet(value, BITS.BIT0);
             chk_rxpwrLW1.IsChecked = msaManager.IsBitSet(value, BITS.BIT1);
             chk_rxpwrLW2.IsChecked = msaManager.IsBitSet(value, BITS.BIT2);
@@ -136,8 +124,7 @@ namespace QSFP_DD_LPBK
             chk_rxpwrLW6.IsChecked = msaManager.IsBitSet(value, BITS.BIT6);
             chk_rxpwrLW7.IsChecked = msaManager.IsBitSet(value, BITS.BIT7);
 
-            str = msaManager.I2CRead(0xE5)[0].ToString("X2");
-            value = msaManager.StringIntoValue(str);
+            value = msaManager.I2CRead(0xE5)[0];
             chk_rxpwrLA0.IsChecked = msaManager.IsBitSet(value, BITS.BIT0);
             chk_rxpwrLA1.IsChecked = msaManager.IsBitSet(value, BITS.BIT1);
             chk_rxpwrLA2.IsChecked = msaManager.IsBitSet(value, BITS.BIT2);
@@ -147,8 +134,7 @@ namespace QSFP_DD_LPBK
             chk_rxpwrLA6.IsChecked = msaManager.IsBitSet(value, BITS.BIT6);
             chk_rxpwrLA7.IsChecked = msaManager.IsBitSet(value, BITS.BIT7);
 
-            str = msaManager.I2CRead(0xE4)[0].ToString("X2");
-            value = msaManager.StringIntoValue(str);
+            value = msaManager.I2CRead(0xE4)[0];
             chk_rxpwrHA0.IsChecked = msaManager.IsBitSet(value, BITS.BIT0);
             chk_rxpwrHA1.IsChecked = msaManager.IsBitSet(value, BITS.BIT1);
             chk_rxpwrHA2.IsChecked = msaManager.IsBitSet(value, BITS.BIT2);
@@ -158,8 +144,7 @@ namespace QSFP_DD_LPBK
             chk_rxpwrHA6.IsChecked = msaManager.IsBitSet(value, BITS.BIT6);
             chk_rxpwrHA7.IsChecked = msaManager.IsBitSet(value, BITS.BIT7);
 
-            str = msaManager.I2CRead(0xE6)[0].ToString("X2");
-            value = msaManager.StringIntoValue(str);
+            value = msaManager.I2CRead(0xE6)[0];
             chk_rxpwrHW0.IsChecked = msaManager.IsBitSet(value, BITS.BIT0);
             chk_rxpwrHW1.IsChecked = msaManager.IsBitSet(value, BITS.BIT1);
             chk_rxpwrHW2.IsChecked = msaManager.IsBitSet(value, BITS.BIT2);
@@ -169,8 +154,7 @@ namespace QSFP_DD_LPBK
             chk_rxpwrHW6.IsChecked = msaManager.IsBitSet(value, BITS.BIT6);
             chk_rxpwrHW7.IsChecked = msaManager.IsBitSet(value, BITS.BIT7);
 
-            str = msaManager.I2CRead(0xDF)[0].ToString("X2");
-            value = msaManager.StringIntoValue(str);
+            value = msaManager.I2CRead(0xDF)[0];
             chk_txBLA0.IsChecked = msaManager.IsBitSet(value, BITS.BIT0);
             chk_txBLA1.IsChecked = msaManager.IsBitSet(value, BITS.BIT1);
             chk_txBLA2.IsChecked = msaManager.IsBitSet(value, BITS.BIT2);
@@ -180,8 +164,7 @@ namespace QSFP_DD_LPBK
             chk_txBLA6.IsChecked = msaManager.IsBitSet(value, BITS.BIT6);
             chk_txBLA7.IsChecked = msaManager.IsBitSet(value, BITS.BIT7);
 
-            str = msaManager.I2CRead(0xDE)[0].ToString("X2");
-            value = msaManager.StringIntoValue(str);
+            value = msaManager.I2CRead(0xDE)[0];
             chk_txBHA0.IsChecked = msaManager.IsBitSet(value, BITS.BIT0);
             chk_txBHA1.IsChecked = msaManager.IsBitSet(value, BITS.BIT1);
             chk_txBHA2.IsChecked = msaManager.IsBitSet(value, BITS.BIT2);
@@ -191,8 +174,7 @@ namespace QSFP_DD_LPBK
             chk_txBHA6.IsChecked = msaManager.IsBitSet(value, BITS.BIT6);
             chk_txBHA7.IsChecked = msaManager.IsBitSet(value, BITS.BIT7);
 
-            str = msaManager.I2CRead(0xE1)[0].ToString("X2");
-            value = msaManager.StringIntoValue(str);
+            value = msaManager.I2CRead(0xE1)[0];
             chk_txBLW0.IsChecked = msaManager.IsBitSet(value, BITS.BIT0);
             chk_txBLW1.IsChecked = msaManager.IsBitSet(value, BITS.BIT1);
             chk_txBLW2.IsChecked = msaManager.IsBitSet(value, BITS.BIT2);
@@ -202,8 +184,7 @@ namespace QSFP_DD_LPBK
             chk_txBLW6.IsChecked = msaManager.IsBitSet(value, BITS.BIT6);
             chk_txBLW7.IsChecked = msaManager.IsBitSet(value, BITS.BIT7);
 
-            str = msaManager.I2CRead(0xE0)[0].ToString("X2");
-            value = msaManager.StringIntoValue(str);
+            value = msaManager.I2CRead(0xE0)[0];
             chk_txBHW0.IsChecked = msaManager.IsBitSet(value, BITS.BIT0);
             chk_txBHW1.IsChecked = msaManager.IsBitSet(value, BITS.BIT1);
             chk_txBHW2.IsChecked = msaManager.IsBitSet(value, BITS.BIT2);
@@ -213,8 +194,7 @@ namespace QSFP_DD_LPBK
             chk_txBHW6.IsChecked = msaManager.IsBitSet(value, BITS.BIT6);
             chk_txBHW7.IsChecked = msaManager.IsBitSet(value, BITS.BIT7);
 
-            str = msaManager.I2CRead(0xDB)[0].ToString("X2");
-            value = msaManager.StringIntoValue(str);
+            value = msaManager.I2CRead(0xDB)[0];
             chk_txpwrLA0.IsChecked = msaManager.IsBitSet(value, BITS.BIT0);
             chk_txpwrLA1.IsChecked = msaManager.IsBitSet(value, BITS.BIT1);
             chk_txpwrLA2.IsChecked = msaManager.IsBitSet(value, BITS.BIT2);
@@ -224,8 +204,7 @@ namespace QSFP_DD_LPBK
             chk_txpwrLA6.IsChecked = msaManager.IsBitSet(value, BITS.BIT6);
             chk_txpwrLA7.IsChecked = msaManager.IsBitSet(value, BITS.BIT7);
 
-            str = msaManager.I2CRead(0xDA)[0].ToString("X2");
-            value = msaManager.StringIntoValue(str);
+            value = msaManager.I2CRead(0xDA)[0];
             chk_txpwrHA0.IsChecked = msaManager.IsBitSet(value, BITS.BIT0);
             chk_txpwrHA1.IsChecked = msaManager.IsBitSet(value, BITS.BIT1);
             chk_txpwrHA2.IsChecked = msaManager.IsBitSet(value, BITS.BIT2);
@@ -235,8 +214,7 @@ namespace QSFP_DD_LPBK
             chk_txpwrHA6.IsChecked = msaManager.IsBitSet(value, BITS.BIT6);
             chk_txpwrHA7.IsChecked = msaManager.IsBitSet(value, BITS.BIT7);
 
-            str = msaManager.I2CRead(0xDD)[0].ToString("X2");
-            value = msaManager.StringIntoValue(str);
+            value = msaManager.I2CRead(0xDD)[0];
             chk_txpwrLW0.IsChecked = msaManager.IsBitSet(value, BITS.BIT0);
             chk_txpwrLW1.IsChecked = msaManager.IsBitSet(value, BITS.BIT1);
             chk_txpwrLW2.IsChecked = msaManager.IsBitSet(value, BITS.BIT2);
@@ -246,8 +224,7 @@ namespace QSFP_DD_LPBK
             chk_txpwrLW6.IsChecked = msaManager.IsBitSet(value, BITS.BIT6);
             chk_txpwrLW7.IsChecked = msaManager.IsBitSet(value, BITS.BIT7);
 
-            str = msaManager.I2CRead(0xDC)[0].ToString("X2");
-            value = msaManager.StringIntoValue(str);
+            value = msaManager.I2CRead(0xDC)[0];
             chk_txpwrHW0.IsChecked = msaManager.IsBitSet(value, BITS.BIT0);
             chk_txpwrHW1.IsChecked = msaManager.IsBitSet(value, BITS.BIT1);
             chk_txpwrHW2.IsChecked = msaManager.IsBitSet(value, BITS.BIT2);
