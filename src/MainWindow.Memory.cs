@@ -26,12 +26,11 @@ namespace QSFP_DD_LPBK
                     PauseMonitor();
                 }
 
-                int adx = 0;
-                adx = e.RowIndex;
+                int adx = e.RowIndex;
 
                 if (adx >= 128)
                 {
-                    msaManager.I2CWrite(127, (Byte)(adx / 128 - 1));
+                    msaManager.I2CWrite(127, adx / 128 - 1);
                 }
 
                 msaManager.I2CWrite((Byte)(adx < 128 ? adx : adx % 128 + 128), msaManager.StringIntoValue(msaGrid[1, adx].Value.ToString()));
@@ -197,8 +196,7 @@ namespace QSFP_DD_LPBK
                     PauseMonitor();
                 }
 
-                int adx = 0;
-                adx = e.RowIndex;
+                int adx = e.RowIndex;
 
                 msaManager.I2CWrite(127, 16);
 
@@ -555,7 +553,7 @@ namespace QSFP_DD_LPBK
                     {
                         val = (Byte)((address + t) % 256);
                         msaManager.I2CWrite(127, MemPage);
-                        readContentValue = msaManager.I2CRead(Convert.ToByte(val));
+                        readContentValue = msaManager.I2CRead(val);
 
                         strHexData = String.Format("{0,5:000}             {1,7:X2}       {2,4}   ", val, readContentValue[0], "");
                         strHexData += Convert.ToString(Convert.ToUInt32(readContentValue[0]), 2).PadLeft(8, Convert.ToChar("0"));
@@ -628,15 +626,14 @@ namespace QSFP_DD_LPBK
             softwarePause = true;
 
 
-            for (int t = 0; t < 8 * 80; t = t + 32)
+            for (int t = 0; t < msaTable.Rows.Count; t = t + 32)
             {
                 if (t % 128 == 0 && t != 0)
                 {
-                    msaManager.I2CWrite(127, (Byte)(t / 128 - 1));
+                    msaManager.I2CWrite(127, t / 128 - 1);
                 }
 
-                byte[] readContentValue = new byte[32];
-                readContentValue = msaManager.I2CRead((Byte)(t < 128 ? t : t % 128 + 128));
+                byte[] readContentValue = msaManager.I2CRead((Byte)(t < 128 ? t : t % 128 + 128));
 
                 for (int s = 0; s < 32; s++)
                 {
@@ -685,15 +682,15 @@ namespace QSFP_DD_LPBK
 
             PauseMonitor();
 
-            for (int t = 0; t < 8 * 80; t++)
+            for (int t = 0; t < msaTable.Rows.Count; t++)
             {
                 if (t % 128 == 0 && t != 0)
                 {
-                    msaManager.I2CWrite(127, (Byte)(t / 128 - 1));
+                    msaManager.I2CWrite(127, t / 128 - 1);
                 }
 
                 msaManager.I2CWrite((Byte)(t < 128 ? t : t % 128 + 128),
-                                   (Byte)byte.Parse(msaTable.Rows[t][1].ToString(), NumberStyles.HexNumber));
+                                   byte.Parse(msaTable.Rows[t][1].ToString(), NumberStyles.HexNumber));
             }
             ResumeMonitor();
 
@@ -727,7 +724,7 @@ namespace QSFP_DD_LPBK
             int q = 0;
             try
             {
-                for (int t = 0; t < 8 * 80; t++)
+                for (int t = 0; t < msaTable.Rows.Count; t++)
                 {
                     items = sr.ReadLine().Split(',');
                     msaTable.Rows[q][1] = items[1].Remove(0, 2);
@@ -777,7 +774,7 @@ namespace QSFP_DD_LPBK
             sGrid.WriteLine("QSFP passive host: MSA");
             sGrid.WriteLine("Address, Hex, Decimal, ASCII, MSA Description");
 
-            for (int t = 0; t < (8 * 80); t++)
+            for (int t = 0; t < msaTable.Rows.Count; t++)
             {
                 result = msaTable.Rows[t][0].ToString() + ",0x" +
                                      msaTable.Rows[t][1].ToString() + "," +

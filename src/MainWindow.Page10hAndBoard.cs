@@ -35,7 +35,7 @@ namespace QSFP_DD_LPBK
             if (!IsConnected)
             {
                 lb_DisplayStatus.Items.Clear();
-                lb_DisplayStatus.Items.Add(String.Format("Please Connect to the device"));
+                lb_DisplayStatus.Items.Add("Please Connect to the device");
                 return;
             }
 
@@ -46,7 +46,6 @@ namespace QSFP_DD_LPBK
             for (int bank = 128; bank < 255; bank += 32)
             {
                 msaManager.I2CWrite(0x7F, 0x10);
-                i2c_data = new byte[32];
                 i2c_data = msaManager.I2CRead((byte)bank);
                 for (int offset = 0; offset < 32; offset++)
                 {
@@ -130,7 +129,7 @@ namespace QSFP_DD_LPBK
             if (!IsConnected)
             {
                 lb_DisplayStatus.Items.Clear();
-                lb_DisplayStatus.Items.Add(String.Format("Please Connect to the device"));
+                lb_DisplayStatus.Items.Add("Please Connect to the device");
                 return;
             }
             PauseMonitor();
@@ -183,7 +182,7 @@ namespace QSFP_DD_LPBK
             System.Windows.Controls.Slider vcc_param = sender as System.Windows.Controls.Slider;
             double temp;
             PauseMonitor();
-            temp = (double)vcc_param.Value * 100;
+            temp = vcc_param.Value * 100;
             msaManager.Set_Module_VCC((float)temp);
             ResumeMonitor();
         }
@@ -214,15 +213,15 @@ namespace QSFP_DD_LPBK
             {
                 if (e.Key == Key.Return)
                 {
-                    double i = Convert.ToDouble(ampVal1.Text);
-                    if (i < 3.06 || i > 3.566)
+                    double voltage = Convert.ToDouble(ampVal1.Text);
+                    if (voltage < 3.06 || voltage > 3.566)
                     {
                         MessageBox.Show("Please enter a value between 3 and 3.6 V", "QDD_Host", MessageBoxButton.OK, MessageBoxImage.Information);
                         return;
                     }
                     PauseMonitor();
-                    sld_1.Value = i;
-                    msaManager.Set_Module_VCC((float)(i * 100));
+                    sld_1.Value = voltage;
+                    msaManager.Set_Module_VCC((float)(voltage * 100));
                     ResumeMonitor();
                 }
             }
