@@ -665,54 +665,54 @@ namespace QSFP_DD_LPBK
 
         private void Rx_amp0_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            int i = 0;
-            int i1 = 0;
+            int value = 0;
+            int bits = 0;
             msaManager.I2CWrite(127, 0x10);
-            i = msaManager.ReadAddress(0x91) & 0xf0;
-            i1 = 1;
-            i = i | i1;
-            msaManager.I2CWrite(0x91, i);
+            value = msaManager.ReadAddress(0x91) & 0xf0;
+            bits = 1;
+            value = value | bits;
+            msaManager.I2CWrite(0x91, value);
 
             switch (Rx_amp0.SelectedIndex)
             {
                 case 0:
 
-                    i = msaManager.ReadAddress(0xAA) & 0xf0;
-                    i1 = 0;
-                    i = i | i1;
-                    msaManager.I2CWrite(0xAA, i);
+                    value = msaManager.ReadAddress(0xAA) & 0xf0;
+                    bits = 0;
+                    value = value | bits;
+                    msaManager.I2CWrite(0xAA, value);
                     return;
                 case 1:
-                    i = msaManager.ReadAddress(0xAA) & 0xf0;
-                    i1 = 1;
-                    i = i | i1;
-                    msaManager.I2CWrite(0xAA, i);
+                    value = msaManager.ReadAddress(0xAA) & 0xf0;
+                    bits = 1;
+                    value = value | bits;
+                    msaManager.I2CWrite(0xAA, value);
                     return;
                 case 2:
-                    i = msaManager.ReadAddress(0xAA) & 0xf0;
-                    i1 = 2;
-                    i = i | i1;
-                    msaManager.I2CWrite(0xAA, i);
+                    value = msaManager.ReadAddress(0xAA) & 0xf0;
+                    bits = 2;
+                    value = value | bits;
+                    msaManager.I2CWrite(0xAA, value);
                     return;
                 case 3:
-                    i = msaManager.ReadAddress(0xAA) & 0xf0;
-                    i1 = 3;
-                    i = i | i1;
-                    msaManager.I2CWrite(0xAA, i);
+                    value = msaManager.ReadAddress(0xAA) & 0xf0;
+                    bits = 3;
+                    value = value | bits;
+                    msaManager.I2CWrite(0xAA, value);
                     return;
             }
         }
 
         private void Rx_amp1_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            int i = 0;
-            int i1;
-            int i2 = 0;
+            int value = 0;
+            int bits;
+            int config = 0;
             msaManager.I2CWrite(127, 0x10);
-            i = msaManager.ReadAddress(0x92) & 0xf0;
-            i2 = 3;
-            i = i | i2;
-            msaManager.I2CWrite(0x92, i);
+            value = msaManager.ReadAddress(0x92) & 0xf0;
+            config = 3;
+            value = value | config;
+            msaManager.I2CWrite(0x92, value);
 
 
 
@@ -720,77 +720,77 @@ namespace QSFP_DD_LPBK
             {
                 case 0:
 
-                    i = msaManager.ReadAddress(0xAA) & 0x0f;
-                    i1 = 0;
-                    i1 = i1 << 4;
+                    value = msaManager.ReadAddress(0xAA) & 0x0f;
+                    bits = 0;
+                    bits = bits << 4;
 
-                    i = i | i1;
-                    msaManager.I2CWrite(0xAA, i);
+                    value = value | bits;
+                    msaManager.I2CWrite(0xAA, value);
                     return;
                 case 1:
-                    i = msaManager.ReadAddress(0xAA) & 0x0f;
-                    i1 = 1;
-                    i1 = i1 << 4;
+                    value = msaManager.ReadAddress(0xAA) & 0x0f;
+                    bits = 1;
+                    bits = bits << 4;
 
-                    i = i | i1;
-                    msaManager.I2CWrite(0xAA, i);
+                    value = value | bits;
+                    msaManager.I2CWrite(0xAA, value);
                     return;
                 case 2:
-                    i = msaManager.ReadAddress(0xAA) & 0x0f;
-                    i1 = 2;
+                    value = msaManager.ReadAddress(0xAA) & 0x0f;
+                    bits = 2;
 
-                    i1 = i1 << 4;
+                    bits = bits << 4;
 
-                    i = i | i1;
-                    msaManager.I2CWrite(0xAA, i);
+                    value = value | bits;
+                    msaManager.I2CWrite(0xAA, value);
                     return;
                 case 3:
-                    i = msaManager.ReadAddress(0xAA) & 0x0f;
-                    i1 = 3;
-                    i1 = i1 << 4;
+                    value = msaManager.ReadAddress(0xAA) & 0x0f;
+                    bits = 3;
+                    bits = bits << 4;
 
-                    i = i | i1;
-                    msaManager.I2CWrite(0xAA, i);
+                    value = value | bits;
+                    msaManager.I2CWrite(0xAA, value);
                     return;
             }
         }
 
         private void Rx_amp2_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            int i = 0;
-            int i1 = 0;
+            int value = 0;
+            int bits = 0;
             msaManager.I2CWrite(127, 0x10);
-            i = msaManager.ReadAddress(0x93) & 0xf0;
-            i1 = 5;
-            i = i | i1;
-            msaManager.I2CWrite(0x93, i);
+            value = msaManager.ReadAddress(0x93) & 0xf0;
+            bits = 5;
+            value = value | bits;
+            msaManager.I2CWrite(0x93, value);
 
             switch (Rx_amp2.SelectedIndex)
             {
                 case 0:
 
-                    i = msaManager.ReadAddress(0xAB) & 0xf0;
-                    i1 = 0;
-                    i = i | i1;
-                    msaManager.I2CWrite(0xAB, i);
+                    value = msaManager.ReadAddress(0xAB) & 0xf0;
+                    bits = 0;
+                    value = value | bits;
+                    msaManager.I2CWrite(0xAB, value);
                     return;
                 case 1:
-                    i = msaManager.ReadAddress(0xAB) & 0xf0;
-                    i1 = 1;
-                    i = i | i1;
-                    msaManager.I2CWrite(0xAB, i);
+                    value = msaManager.ReadAddress(0xAB) & 0xf0;
+                    bits = 1;
+                    value = value | bits;
+                    msaManager.I2CWrite(0xAB, value);
                     return;
                 case 2:
-                    i = msaManager.ReadAddress(0xAB) & 0xf0;
-                    i1 = 2;
-                    i = i | i1;
-                    msaManager.I2CWrite(0xAB, i);
+                    value = msaManager.ReadAddress(0xAB) & 0xf0;
+                    bits = 2;
+                    value = value | bits;
+                    msaManager.I2CWrite(0xAB, value);
                     return;
                 case 3:
-                    i = msaManager.ReadAddress(0xAB) & 0xf0;
-                    i1 = 3;
-                    i = i | i1;
-                    msaManager.I2CWrite(0xAB, i);
+                    value = msaManager.ReadAddress(0xAB) & 0xf0;
+                    bits = 3;
+                    value = value | bits;
+                    msaManager.I2CWrite(0xAB, value);
                     return;
             }
         }
