@@ -216,17 +216,17 @@ namespace QSFP_DD_LPBK
             return (short)ReadValue(address, count) / 256.0;
         }
 
-        public double SuplyVoltageMeasurements()
+        public double SupplyVoltageMeasurements()
         {
             return ReadValue(16, 2) * 0.0001;
         }
 
-        public double TECSuplyCurrent1()
+        public double TECSupplyCurrent1()
         {
             return (short)ReadValue(18, 2) * 100.0 / 32767;
         }
 
-        public double TECSuplyCurrent2()
+        public double TECSupplyCurrent2()
         {
             return (short)ReadValue(20, 2) * 100.0 / 32767;
         }

@@ -133,9 +133,9 @@ namespace QSFP_DD_LPBK
                             SetTextBox(val_CurrVCC_RX, currentVcc.ToString("0.####"));
 
                             SetTextBox(txt_temp, msaManager.TemperatureMeasurement(14, 2).ToString());
-                            SetTextBox(txt_supply3_3, msaManager.SuplyVoltageMeasurements().ToString("0.##"));
-                            SetTextBox(txt_TECsupplyCurr1, msaManager.TECSuplyCurrent1().ToString());
-                            SetTextBox(txt_TECsupplyCurr2, msaManager.TECSuplyCurrent2().ToString());
+                            SetTextBox(txt_supply3_3, msaManager.SupplyVoltageMeasurements().ToString("0.##"));
+                            SetTextBox(txt_TECsupplyCurr1, msaManager.TECSupplyCurrent1().ToString());
+                            SetTextBox(txt_TECsupplyCurr2, msaManager.TECSupplyCurrent2().ToString());
                             SetTextBox(txt_LaserTemp, msaManager.TemperatureMeasurement(22, 2).ToString());
 
                             msaManager.I2CWrite(127, 17);

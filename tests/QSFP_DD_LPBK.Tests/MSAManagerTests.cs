@@ -45,7 +45,7 @@ namespace QSFP_DD_LPBK.Tests
             MSAManager msaManager = Connected();
             Write(msaManager, 0, 14, 0xFA, 0x80, 0x80, 0xE8);
             Assert.Equal(-5.5, msaManager.TemperatureMeasurement(14, 2));
-            Assert.Equal(3.3, msaManager.SuplyVoltageMeasurements(), 4);
+            Assert.Equal(3.3, msaManager.SupplyVoltageMeasurements(), 4);
 
             Write(msaManager, 17, 134, 0x81);
             Write(msaManager, 17, 152, 0x40);
